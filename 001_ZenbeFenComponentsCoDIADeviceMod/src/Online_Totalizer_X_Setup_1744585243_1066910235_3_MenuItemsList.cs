@@ -1,0 +1,19 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel
+{
+    /// <summary>
+    /// Totalizer 3 setup holds only a link to its setup page.
+    /// </summary>
+    internal class Online_Totalizer_X_Setup_1744585243_1066910235_3_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            var retVal = new MenuListItem[1];
+            // The trailing "_3" selects totalizer 3.
+            retVal[0] = new MenuMenuListItem("Online_Totalizer_X_SetupPage_223724333_1744585243_3");
+            return retVal;
+        }
+    }
+}

@@ -1,0 +1,183 @@
+using System;
+using System.Reflection;
+using LANLAVAN.CoDIA.CommAdapter.Base.Decorators;
+using LANLAVAN.CoDIA.CommAdapter.Base.Parameters;
+using LANLAVAN.CoDIA.CommAdapter.Base.Parameters.ProcessParameters;
+using LANLAVAN.CoDIA.CommAdapter.Base.Parameters.GuiParameters;
+
+using LANLAVAN.CoDIA.CommAdapter.Base.Enumerations;
+
+using EHCoDIA.DataTypes.Enumerations;
+using EHCoDIA.DataTypes.Implementations;
+using EHCoDIA.Services;
+
+using CoDIA.Infrastructure.AsynchronousExecution;
+using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
+using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode;
+
+using LANLAVAN.CoDIA.CommAdapter.Base.Helper;
+using LANLAVAN.CoDIA.CommAdapter.Base.Environment;
+
+namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
+{
+	/// <summary>
+	/// Bus-specific end-of-transfer step for mapping vector reads. It uses a shorter, six-byte
+	/// command layout.
+	/// </summary>
+	public class DecoratorReadMapVectorEndOfTransferPB : DecoratorReadMapVectorEndOfTransfer
+	{
+
+		/// <summary>
+		/// Constructor. Calls the base constructor to initialize the task
+		/// </summary>
+		public DecoratorReadMapVectorEndOfTransferPB(ICaTaskBus task) : base (task)
+		{	
+		}
+		
+		protected override void Actions()
+		{
+			// An aborting job is marked Completed without sending any command, so no
+			// end-of-transfer reaches the device.
+			if(Status==CaStatus.Aborting)
+			{
+				Logger.WriteInfo(this, "DecoratorReadMapVectorEndOfTransferPB end because CaStatus.Aborting");
+				Status=CaStatus.Completed;
+				return;
+			}
+			Sequence_EndOfTransfer(null);
+		}
+
+		// The status request is executed inside.
+		protected override void GetStatus(){}
+
+		/// <summary>
+		/// this method will be called during Call(). It executes the actions-method.
+		/// </summary>
+		protected override void Prepare()
+		{
+			Logger.WriteInfo(this, "DecoratorReadMapVectorEndOfTransferPB start");
+			Actions();
+		}
+
+
+		[SequenceImplementation(SequenceSynchronizationType.Asynchronous)]
+		protected void Sequence_EndOfTransfer(SequenceContext context)
+		{
+			#region user code - Sequence_EndOfTransfer pre-declarations
+
+			byte[] command;
+			ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1 opResult;
+			byte[] returnBytes;		
+                
+			#endregion
+
+			// Restore a localstack object
+			if (context.ExecutionPosition >= 0) context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+
+			// On resume, the locals are popped in reverse order of their pushes: opResult, then
+			// returnBytes, then command.
+			if (context.ExecutionPosition > 0)
+			{ 
+				#region user code - Sequence_EndOfTransfer executed after position 0
+			
+				opResult = ((ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)context.PopObject());
+				returnBytes = ((byte[])context.PopObject());
+				command = ((byte[])context.PopObject());
+				
+                #endregion
+			}
+
+			if (context.ExecutionPosition == -1)
+				throw new ExecutionNotStartedException();
+
+			if (context.ExecutionPosition <= 0)
+			{
+				#region user code - Sequence_EndOfTransfer executed until position 0
+
+                Logger.MethodEnterSeqRequest(this, MethodBase.GetCurrentMethod().Name);
+
+                ProgressChange(50, "EndOfTransfer RMV2");
+                // The length comes from prepareCommandLength and must be at least 6, or the write
+                // to index 5 throws.
+                command = new byte[Convert.ToInt32(CaArguments.GetCommand(ResponseData, Arguments, ParameterNames.prepareCommandLength))];
+                // Byte 0 uses the confirm16 transaction ID, unlike the curve reads, which use
+                // confirm.
+                command[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.confirm16);
+                // Convert.ToByte throws OverflowException if the block instance is above 255.
+                command[1] = Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance);
+                command[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.confirm2);
+                command[3] = CaArguments.GetCommand(ResponseData, Arguments, ParameterNames.versionEndOfTransfer);
+                command[4] = (byte)0x00;
+                command[5] = CaArguments.GetCommand(ResponseData, Arguments, ParameterNames.defaultFrameSize);
+				ExecuteTransactionsRequest(context, command, ParameterNames.prepareCommand);
+				#endregion
+				context.Yield();
+
+				// If a response is already there, this jumps to Execute and leaves the sequence
+				// Idle. Otherwise BreakAfterYield lets it resume later at position 1.
+				if (context.WaitForResponse(1))
+					goto Execute;
+				
+				context.BreakAfterYield = true;
+			}
+
+			if (context.ExecutionPosition <= 1)
+			{
+				#region user code - Sequence_EndOfTransfer executed until position 1
+				
+				
+				Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
+
+				// Process the result
+                
+                opResult = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, ParameterNames.dataTransferred, out returnBytes);
+                Logger.WriteInfo(this, "EndOfTransferDecoratorReadVectorMapPB DataTransferred status: " + opResult.ToString());
+
+                switch (opResult)
+                {
+                    case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Success:
+                        // A non-null payload leaves Result as it was. Only a null payload is
+                        // reported as NotExecuted.
+                        if (returnBytes != null)
+                        {
+
+                        }
+                        else
+                        {
+                            Result = CaResult.NotExecuted;
+                        }
+                        break;
+                    case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.RetrySending:
+                    case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.StationNotReady:
+                        // retry
+						Sequence_EndOfTransfer(context.NewChild());
+						context.BreakAfterExecute = true;
+						return;
+                    default:
+                        Logger.WriteError(this, null, "EndOfTransferDecoratorReadVectorMapPB DataTransferred status: " + opResult.ToString());
+                        // Any other reply code is logged and reported as a device error.
+                        Result = CaResult.DeviceError;
+                        break;
+                }
+
+				#endregion
+
+				ProgressChange(90, "EndOfTransfer RMV4");
+				// Completed is set on every non-retry path, errors included, so callers must read
+				// Result for the outcome.
+				Status = CaStatus.Completed;
+				ProgressChange(99, "EndOfTransfer RMV5");
+				context.BreakAfterExecute = true;
+				return;
+				
+				// Save a localstack object
+				context.PushObject(command);
+				context.PushObject(returnBytes);
+				context.PushObject(opResult);
+			}
+
+			Execute: ;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Idle;
+		}
+	}
+}

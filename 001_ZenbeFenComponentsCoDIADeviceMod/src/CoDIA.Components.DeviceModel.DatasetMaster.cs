@@ -481,7 +481,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		/// Shared by all three analog input pages as the source of the current user level.
 		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel;
 
 		#endregion
 	}

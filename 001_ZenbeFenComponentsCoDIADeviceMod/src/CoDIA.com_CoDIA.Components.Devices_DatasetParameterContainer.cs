@@ -14,19 +14,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// description. Translations are found by key and GUID, so both must stay unchanged when
 		/// the fallback text is edited.
 		/// </summary>
-		public EDDStringASCIIDataObject Tag;
 		/// <summary>
 		/// Every attribute set below lists "$.Parameters.AnalogInput_ActInstance" as a dependency
 		/// source, so each block parameter's dependency class reacts when this value changes.
 		/// Renaming this field would break all of those paths.
 		/// </summary>
-		public EDDU32DataObject AnalogInput_ActInstance;
 		/// <summary>
 		/// Only the parameters that the device can also take as writes list this field as a second
 		/// dependency. The parameters marked DeviceReadableWritableAttribute(true, false) leave it
 		/// out.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		
 		/// <summary>

@@ -18,7 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     #region File: Profibus\Online\DatasetMasterOnlineMenuContainer.cs
     public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceModelBase
     {
-        private static readonly string _String_Parameters_LocalUserLevel;
 		
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_Record_Simulate_1842409971_1547986215_2_Attrs()
         {

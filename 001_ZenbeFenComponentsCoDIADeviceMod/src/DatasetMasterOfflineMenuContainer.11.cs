@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// the class share one source. It is never assigned here, so its value comes only from
         /// whatever sets it elsewhere in the class.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Each *_Attrs method builds a new array on every call, so callers never share or mutate

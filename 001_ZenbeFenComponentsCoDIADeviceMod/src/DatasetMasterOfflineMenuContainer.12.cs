@@ -27,7 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// UserLevelValidityAttribute, so a change here reaches all user-level-gated pages at once.
         /// The Record_Batch and Record_Total methods do not use it.
         /// </summary>
-        private static readonly System.String _String_Parameters_LocalUserLevel;
         /// <summary>
         /// Attributes for the "Analog input 2" setup page. Every page method returns a new array on
         /// each call, so a caller can change its copy without touching any other page. Pages 3 and

@@ -7,7 +7,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// gated entries resolve their user level against the same parameter. Changing or renaming
 		/// it affects every menu and page here at once.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 /// defines the attributes of AnalogInput_X_Values_1853598661_484579807_1 (defined in xddDevDesc AnalogInput_X_Values_PROFILE_Menu)

@@ -1,22 +1,23 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
+using CoDIA = global::CoDIA;
     #region Namespaces
 
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Cardinalities;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.EDDAttributes.Cardinalities;
-    using CoDIA.Extension.Interfaces;
-    using CoDIA.Infrastructure;
-    using CoDIA.Services;
-    using CoDIA.Extension.Services;
-    using CoDIA.Extension.EDDDataTypes;
-	using CoDIA.Extension.Frameworks.DataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Cardinalities;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDAttributes.Cardinalities;
+    using global::CoDIA.Extension.Interfaces;
+    using global::CoDIA.Infrastructure;
+    using global::CoDIA.Services;
+    using global::CoDIA.Extension.Services;
+    using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     #endregion // Namespaces
 
@@ -32,7 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         ///Parameters.LocalUserLevel
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         /// <summary>
         /// Attribute set for a wizard-style menu whose items come from the
         /// RedirectionConfiguration_Menu_Instance_1_MenuItemsList type. Each menu in this class

@@ -28,7 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Every page-level menu below passes this field to UserLevelValidityAttribute together
         /// with level 1. The record submenus do not, so changing it affects only the pages.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         //AssignGivenAttributeSet
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_PhysicalBlockPage1_86024749_1591145306_1_Attrs()
         {

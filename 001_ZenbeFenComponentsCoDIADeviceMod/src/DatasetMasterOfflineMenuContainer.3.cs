@@ -15,8 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public partial class DatasetMasterOfflineMenuContainer : ProfibusOfflineDeviceModelBase
 	{
 		// the following static fields define access method strings for the local ordering of parameters as specified in CD-file - if available.
-		private static readonly string _String_Parameters_LocalUserLevel = 
-				ZenbeFen.Components.CoDIA.DeviceModel.ItemDatasetMasterOfflineMenu.String_Parameters_LocalUserLevel;
 
 		// menu styles and access mode as used by the menus below
 		private const EnumMenuStyle ExpertMenuStyle = (EnumMenuStyle)5;

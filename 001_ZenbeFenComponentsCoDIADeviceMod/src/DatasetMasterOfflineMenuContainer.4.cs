@@ -22,7 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// pages is checked against the same user-level parameter name. The Record grid pages never
         /// reference it.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Attributes for the PROFIBUS DP info page: tab pages with services, view-only access and

@@ -24,7 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// level 1. If the field is changed or renamed, visibility changes for all of those pages
 		/// at once. The Record and ModeBlk window menus do not use this field.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// The Record menus for Out, PVScale and OutScale are WindowLike pages without a

@@ -11,7 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// readonly, it holds a single value for the whole type, set at most once, during type
 		/// initialisation.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 		
 		#region Menu: Menu Offline_Supervision_535378753_1965140017_1 > Supervision
 		/// <summary>

@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// them are checked against one shared user-level parameter. Changing it affects every
         /// menu's visibility at once.
         /// </summary>
-        private static readonly string  _String_Parameters_LocalUserLevel;
         /// <summary>
         /// Each of these methods builds a new attribute array on every call, so callers never share
         /// an array. The first element is always EDDMenuConstraintAttribute. After it come style,

@@ -40,8 +40,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// formats to "Parameters.LocalUserLevel". That is the same "Parameters.&lt;name&gt;" form
 		/// the dependency lists use. Changing the text here changes it for every menu at once.
 		/// </summary>
-		static readonly string _String_Parameters_LocalUserLevel =
-			string.Format("Parameters.{0}","LocalUserLevel");
 		
 		/// <summary>
 		/// This builds the attribute set for the System menu. It uses the dynamic value list form

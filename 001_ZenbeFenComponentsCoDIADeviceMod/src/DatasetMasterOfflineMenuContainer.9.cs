@@ -26,7 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Every page that sets a user level reads it from this single field, so changing its value
 		/// changes the level check for all of those pages together. The Record menus never read it.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 		
 		/// <summary>
 		/// Table page for the PROFIBUS DP configuration. Like every factory here, it builds a new

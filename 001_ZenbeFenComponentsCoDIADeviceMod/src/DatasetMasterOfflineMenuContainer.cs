@@ -15,7 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Every user-level rule in this class reads its level from this shared key, so a change
         /// here moves the visibility of all the gated pages at once.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// The identification area entries use NoConstraintsAttribute instead of

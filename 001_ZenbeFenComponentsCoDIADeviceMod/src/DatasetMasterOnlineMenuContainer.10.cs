@@ -15,7 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Every page that limits access passes this same string as the second argument of
         /// UserLevelValidityAttribute, so all those pages read their level from one source.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// This builds the decorator set for the first analog output page. The page is online-only,

@@ -10,7 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// initializer here, so any assignment has to happen in a static constructor of this
         /// partial class.
         /// </summary>
-        static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Builds the decorator set for the reset access code page. Every *_Attrs method here

@@ -10,7 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Every page below except the Record groups passes this field as the second argument of
 		/// its user level attribute, so its value affects all of those pages at once.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// Builds the attribute set for the second discrete output page: a Group style submenu with

@@ -21,7 +21,6 @@ public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceMode
     /// assigned to it in this part of the class, so every menu that checks a user level is checked
     /// against whatever the field holds when the attribute is built.
     /// </summary>
-    private static readonly string _String_Parameters_LocalUserLevel;
     
     
     /// <summary>

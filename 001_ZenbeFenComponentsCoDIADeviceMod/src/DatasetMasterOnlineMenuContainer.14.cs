@@ -11,7 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// next to the minimum level. All menu pages that carry a level check it against this one
         /// name, so renaming or splitting it changes every gated page at once.
         /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
         /// <summary>
         /// Each *_Attrs method builds a new array on every call, so callers never share one
         /// instance. The order is the same everywhere: constraint, style, access, entry list,

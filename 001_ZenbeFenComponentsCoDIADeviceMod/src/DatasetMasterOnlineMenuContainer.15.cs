@@ -2,7 +2,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusOnlineDeviceModelBase
     {
-        private static readonly global::System.String _String_Parameters_LocalUserLevel;
         /// <summary>
         /// Attributes for the analog input menu: a read-only table whose rows come from the items
         /// listed in AnalogInput_Menu_Instance_4_MenuItemsList.

@@ -18,7 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// its level source. Whatever value it holds therefore governs the role check of all those
         /// pages at once, not just one.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Record-style pages like this one carry no UserLevelValidityAttribute. Unlike the window

@@ -34,7 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// static readonly, it is set once for the type, so all pages read the same user-level
 		/// parameter.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 		/// <summary>
 		/// Each *_Attrs method builds a fresh attribute array for one menu. The index suffix (_1,
 		/// _2, _3) picks the instance, and it must match both the MenuItemsList type and the label

@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// argument. All menu level checks therefore read from the same source, and only the first
         /// argument varies per menu (1 or 2).
         /// </summary>
-        static readonly string _String_Parameters_LocalUserLevel;
         /// <summary>
         /// Requires user level 2, one step above the level 1 used by most pages here. The Dialog
         /// style sets it apart from the plain Menu pages, and access is Read only, as for every

@@ -6,7 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// page's minimum level is checked against the same parameter. Changing this one field
         /// moves the user-level source for all pages at once.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Each *_Attrs method returns a fresh attribute array that describes one menu node. Every

@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceModelBase
     {
         #if !CODIA_STD20_COMPAT
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         #region Unserialized Attribute Accessors for Menu: AnalogInput_X_Page_945689193_1853598661_1
         static new DataObjectDecoratorAttributeBase[] Online_AnalogInput_X_Page_945689193_1853598661_1_Attrs()

@@ -14,7 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Passed as the second argument to every UserLevelValidityAttribute in this class, so all
 		/// gated pages share this one value and differ only in the numeric level.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// Process value simulation page, visible from user level 1. The default label text carries

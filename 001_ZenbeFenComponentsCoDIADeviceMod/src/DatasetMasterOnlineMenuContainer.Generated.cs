@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// change to it affects every page at once. It is static readonly and is not assigned
         /// anywhere in this part of the class.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Each Attrs method builds a new array of attribute instances on every call, so no caller

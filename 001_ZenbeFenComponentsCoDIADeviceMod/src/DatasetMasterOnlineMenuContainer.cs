@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// share this value. It is never assigned anywhere in this file, so each of those
         /// attributes receives null for it.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = null;
 
 
         #region Online

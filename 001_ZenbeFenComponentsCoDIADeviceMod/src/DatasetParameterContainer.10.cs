@@ -33,27 +33,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     
     public EDDU16DataObject AIPA_OutUnit_3;
     
-    public EDDEnumerated8DataObject AIPA_TargetMode_3;
     
     public EDDStringASCIIDataObject AIPA_OutUnitText_3;
     
-    public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
     
-    public EDDEnumerated16DataObject MID_CoatingMode_1;
     
-    public EDDEnumerated16DataObject MID_ConductivityEnable_1;
     
-    public EDDEnumerated16DataObject MID_TemperatureMode_1;
     
-    public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
     
-    public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
     
     /// <summary>
     /// Listed as a dependency by most writable settings below; each name must match a field name
     /// exactly.
     /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
     
     private static DataObjectDecoratorAttributeBase[] AIPA_OutLowerRangeValue_3_Attrs() {
       // The edit/display format "6.0f" shows no decimals, so a value of 12.5 appears rounded. The

@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// in every dependency list in this file. Renaming this field or moving it out of the
         /// Parameters root breaks those path strings.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject AnalogInput_ActInstance;
 
         /// <summary>
         /// AIPA_OutUnit_4 and AIPA_OutUnitText_4 are named in the refresh list of AIPA_Channel_4,
@@ -43,27 +42,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// This field and the next three MID_* fields are used only as inputs to the AIPA_Channel_4
         /// dependency in this file.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_CoatingMode_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityEnable_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureMode_1;
 
         /// <summary>
         /// Both software option overviews are bit enumerations of 32 bits and feed the channel
         /// dependency.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// The locking state is referenced by plain name, without the "$.Parameters." prefix, in
         /// almost every dependency here, so its field name must match those strings exactly.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each *_Attrs method builds a new array on every call, so callers can never share or

@@ -47,7 +47,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Renaming it here without updating all those strings silently detaches them from the
         /// locking state.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
 

@@ -23,7 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// Renaming the field breaks those dependencies, because the compiler does not check the
     /// string.
     /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// The default of 1 must be a member of FailSafeMode_ENUM8, or EDDEnumValidationRule
 		/// rejects the initial value. Writes depend on STD_LockingState_1, and the entry belongs to

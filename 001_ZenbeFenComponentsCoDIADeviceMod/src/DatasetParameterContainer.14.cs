@@ -10,7 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Every slot attribute below uses slot 13. Only the index differs, so each index must stay
 		/// unique within this block.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Tag;
 		/// <summary>
 		/// This field's name is referenced by string in the fail-safe value dependency, so it must
 		/// keep this spelling.
@@ -25,7 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// This field's name is referenced by string in most of the DependencyAttribute lists
 		/// below, so renaming it silently detaches those dependencies.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		private static global::CoDIA
 		.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] AOPA_NormalMode_2_Attrs()

@@ -31,7 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Many dependency attributes refer to this field by the string "STD_LockingState_1", so a
         /// rename breaks them without any compiler error.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] AOPA_OutDecimalPoint_2_Attrs()
         {

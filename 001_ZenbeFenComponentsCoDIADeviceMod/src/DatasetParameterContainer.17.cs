@@ -36,7 +36,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// History counter that is re-read after each calibration timestamp write.
         /// </summary>
-        public EDDU32DataObject Dev_CalHistoryCounter_1;
 
         public EDDU8DataObject Dev_CalTimeHour_1;
 
@@ -48,7 +47,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Every editable parameter in this part lists STD_LockingState_1 as a dependency, so
         /// changing the lock state re-evaluates their GlobalDep rules.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Date/time format for the device. It is the only parameter here with a dataset affinity

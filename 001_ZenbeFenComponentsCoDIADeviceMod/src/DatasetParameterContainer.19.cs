@@ -415,7 +415,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Container member iTag
         /// </summary>
-        public EDDStringASCIIDataObject Tag;
         /// <summary>
         /// Container member iDIPA_FailSafeType_2
         /// </summary>
@@ -427,23 +426,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Container member iMID_CoatingMode_1
         /// </summary>
-        public EDDEnumerated16DataObject MID_CoatingMode_1;
         /// <summary>
         /// Container member iMID_ConductivityEnable_1
         /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
         /// <summary>
         /// Container member iSTD_SWOptionEnabledOverview_1
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
         /// <summary>
         /// Container member iSTD_SWOptionActiveOverview_1
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         /// <summary>
         /// Container member iSTD_LockingState_1
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
     }
 }

@@ -39,12 +39,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// The item 2 dependency lists name this field as a string. Renaming it means editing every
         /// matching entry below.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
         /// <summary>
         /// The item 2 dependency lists name this field as a string. Keep it in step with
         /// "SPV_DiagItem2Timestamp_1".
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
         /// <summary>
         /// The item 3 dependency lists name this field as a string. Keep it in step with
         /// "SPV_DiagItem3EventCategory_1".
@@ -64,7 +62,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// The item 2 dependency lists name this field as a string. Keep it in step with
         /// "SPV_DiagItem2EventCategory_1".
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
 
 		#endregion Parameter Variables and Constructor
 

@@ -31,12 +31,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Referenced by name from the DOPA_OutStatus_1 dependency, so the field name must stay as
         /// written.
         /// </summary>
-        public EDDEnumerated8DataObject DOPA_TargetMode_1;
         /// <summary>
         /// Most DependencyAttribute entries in this file name "STD_LockingState_1" as their source.
         /// Renaming this field breaks those string references without any compiler error.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region DIPA ET BatchRUP(2) STRUCT Start
         /// <summary>

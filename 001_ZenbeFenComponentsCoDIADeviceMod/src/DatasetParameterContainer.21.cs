@@ -26,7 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// "STD_LockingState_1". A rename must be repeated in each of those strings, because the
 		/// compiler does not check them.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		#endregion
 
 		#region DataObject Declaration Attribute Block Definitions

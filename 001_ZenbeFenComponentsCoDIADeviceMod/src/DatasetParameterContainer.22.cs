@@ -25,7 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// list of locking and mode fields, so the field names here must stay in step with those
         /// strings.
         /// </summary>
-        public EDDStringASCIIDataObject Tag;
 
         /// <summary>
         /// The fail-safe value's dependency names this field by the string "DOPA_FailSafeType_2",
@@ -37,14 +36,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// The hex out status depends on this field through the string "DOPA_TargetMode_2", so a
         /// rename has to be matched there.
         /// </summary>
-        public EDDEnumerated8DataObject DOPA_TargetMode_2;
 
         /// <summary>
         /// Most writable parameters below list "STD_LockingState_1" as a dependency by string, not
         /// by nameof. Renaming this field without updating every such string silently breaks those
         /// dependencies.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each *_Attrs method builds a fresh array on every call, so no caller shares attribute

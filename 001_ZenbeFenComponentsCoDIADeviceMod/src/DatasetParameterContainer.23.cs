@@ -38,7 +38,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		/// Public because most writable parameters name "STD_LockingState_1" as their dependency
 		/// source; the string must match this field name exactly.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		#endregion
 		
 		#region Internal structures

@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using DependencyAttribute = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 using System.Xml.Serialization;
 
 using CoDIA;
@@ -30,22 +31,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		public EDDEnumerated16DataObject FLOW_DensityForcing_1;
 		public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
-		public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-		public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-		public EDDEnumerated16DataObject MID_TemperatureMode_1;
-		public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 		/// <summary>
 		/// STD_LockingState_1 is the only bit-enumerated field. It is a dependency of every
 		/// writable trim, coefficient and simulation setting below, but not of the read-only output
 		/// copies or the backlight flag.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
-		public EDDEnumerated16DataObject SU_Conductivity_1;
 		public EDDEnumerated16DataObject SU_Density_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject SU_MassFlow_1;
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
 		#endregion
 
 		#region Read/Write of DataObjects combined in DataObjectContainers

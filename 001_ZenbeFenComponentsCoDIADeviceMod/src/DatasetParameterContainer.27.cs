@@ -21,12 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 		public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
 		public EDDFloatDataObject FLOW_LowFlowLimit_1;
-		public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-		public EDDEnumerated16DataObject MID_TemperatureMode_1;
-		public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Density_1;
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
 		/// <summary>
 		/// Live copy of the first output's measured value. It is NotPersistent and
 		/// DeviceReadableWritable(true, false), so it is read from the device and never stored or

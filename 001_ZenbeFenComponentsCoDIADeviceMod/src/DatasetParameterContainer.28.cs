@@ -26,15 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// mentions it breaks that link without any compile error.
         /// </summary>
         public EDDFloatDataObject FLOW_SimulationValue_1;
-        public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
-        public EDDEnumerated16DataObject FLOW_DensityForcing_1;
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Conductivity_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Reference temperature is the only setup value here that is hidden and has both a dynamic

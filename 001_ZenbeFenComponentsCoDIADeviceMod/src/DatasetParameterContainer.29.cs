@@ -19,25 +19,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// DependencyAttribute lists below. Renaming a field without updating those strings breaks
 		/// the link without a compile error, because nothing checks the strings against the fields.
 		/// </summary>
-		public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
 
-		public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
-		public EDDEnumerated16DataObject MID_TemperatureMode_1;
 
-		public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		public EDDEnumerated16DataObject SU_CorrVolumeFlow_1;
 
-		public EDDEnumerated16DataObject SU_Density_1;
 
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
-		public EDDEnumerated16DataObject SU_MassFlow_1;
 
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
 		/// <summary>
 		/// This sets the on value of the low flow cutoff, in slot block 54, index 50. The range

@@ -147,13 +147,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>
     /// Timestamp of slot 4. The slot-4 entries list it as a dependency input by this exact name.
     /// </summary>
-    public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
     /// <summary>
     /// Event category of slot 4, stored as an 8-bit enumeration. The slot-4 entries are split by
     /// category, and they list this field as a dependency input.
     /// </summary>
-    public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 
     /// <summary>
     /// Timestamp of slot 5. The slot-5 entries list it as a dependency input by this exact name.
@@ -170,7 +168,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// Slot-4 union value, a 32-bit enumeration. All slot-4 device-state and remedy entries depend
     /// on it.
     /// </summary>
-    public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
 
     /// <summary>
     /// Event category of slot 5, stored as an 8-bit enumeration. The slot-5 entries list it as a

@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 	/// would read the same device data. Hex and decimal indices are mixed, for example 0x06 and 7,
 	/// or 11 and 0x4B, so compare them by value when adding a new one.
 	/// </summary>
-	public class DatasetParameterContainer : DataObjectContainerBase {
+	public partial class DatasetParameterContainer : DataObjectContainerBase {
 
 		/// <summary>
 		/// These five fields are named by string in the DependencyAttribute entries below. Renaming
@@ -25,10 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		/// compiler cannot check names inside strings.
 		/// </summary>
 		public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_1;
-		public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-		public EDDEnumerated16DataObject SU_Conductivity_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
 		/// <summary>
 		/// The E1 cable result sits at index 0x51, one above its measured impedance at 0x50. The

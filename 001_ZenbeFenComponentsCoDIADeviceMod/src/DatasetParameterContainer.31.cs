@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Flag set that MIDHBTR_ExternalDeviceInfo_1 names as its dependency source, so any change
         /// to these flags re-evaluates MIDHBTR_ExternalDeviceInfo_1_GlobalDep for that string.
         /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_1;
 
         /// <summary>
         /// Every result entry here shares one pattern: a 16-bit default of 0x8189 checked by

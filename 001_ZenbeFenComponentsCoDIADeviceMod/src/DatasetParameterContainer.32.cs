@@ -29,7 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Declared as a field because the dependency on MIDHBTR_ExternalReference1Actual_1 looks
         /// it up by this exact name.
         /// </summary>
-        public EDDBitEnumerated32DataObject	MIDHBTR_ExternVerificationFlags_1;
 
         /// <summary>
         /// Referenced by name from the coating-quality dependency, so keep the field name and
@@ -41,7 +40,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Referenced by name from the coating-quality dependency together with the
         /// electrode-availability field.
         /// </summary>
-        public EDDBitEnumerated32DataObject	STD_SWOptionEnabledOverview_1;
         #endregion
         #region Data Object Decorations
 

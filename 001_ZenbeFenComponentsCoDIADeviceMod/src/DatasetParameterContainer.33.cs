@@ -19,11 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// does not report it.
 		/// </summary>
 		public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_2;
-		public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-		public EDDEnumerated16DataObject MID_TemperatureMode_1;
-		public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-		public EDDEnumerated16DataObject SU_Conductivity_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 		/// <summary>
 		/// Every parameter in this file uses PROFIBUS slot 68, and the second byte is the index

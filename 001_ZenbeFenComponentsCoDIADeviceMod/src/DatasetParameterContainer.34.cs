@@ -16,8 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Both fields are referenced by name from the dependency on MIDHBTR_CoatingQuality_2, so
         /// their names are part of that contract.
         /// </summary>
-        public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 
         /// <summary>
         /// Every factory in this class returns a fresh array on each call, so callers never share

@@ -26,7 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// Represents the verification flags coming from external reference adjustment of the actual verification. 
         /// </summary>
         ///
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_2;
 
         /// <summary>
         /// Result entries in this block share a pattern: a U16 default of 33161, the
@@ -108,13 +107,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// Referenced by name in the process temperature dependency below. Renaming this field
         /// requires updating that string.
         /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
         /// <summary>
         /// Switch between two and three-wire Pt100 temperature sensors. 
         /// </summary>
         ///
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
 
         /// <summary>
         /// Hidden, non-persisted voltage reading tied by name to MIDHBTR_ExternVerificationFlags_2
@@ -213,7 +210,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// Referenced by name as "SU_Temperature_1" in the process temperature dependency, so this
         /// field name must stay in sync with it.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Electrode 2 potential in volts, shown with four decimals. It is not marked

@@ -16,23 +16,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// MIDHBTR_ConductivityActual_3 lists this field by name as its second dependency source,
 		/// after SU_Conductivity_1. Keep the field name and that string in step.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 		/// <summary>
 		/// MIDHBTR_ConductivityActual_3 lists this field by name as its first dependency source.
 		/// Its dynamic unit is presumably driven from here, so a rename must also update the
 		/// string.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Conductivity_1;
 		/// <summary>
 		/// MIDHBTR_ElectronicTemperatureActual_3 refers to this field by name as its only
 		/// dependency source. The field name and that string must match.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 		/// <summary>
 		/// MIDHBTR_VolumeFlowActual_3 refers to this field by name as its only dependency source.
 		/// The field name and that string must match.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_VolumeFlow_1;
 
 		/// <summary>
 		/// Slot 70, index 80. The index must stay unique within slot 70, because every parameter in

@@ -17,7 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	    /// Bit-flag field named by the dependency on the external device info entry; changing this
 	    /// name breaks that dependency, because it is referenced there by string, not by symbol.
 	    /// </summary>
-	    public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_3;
 	    
 		/// <summary>
 		/// Every entry in this block sits at PROFIBUS slot 0x46 and differs only by index, for

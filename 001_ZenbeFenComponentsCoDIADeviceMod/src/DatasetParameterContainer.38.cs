@@ -9,9 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// strings. Renaming a field without changing those strings breaks the lookup, and the
         /// compiler will not catch it.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_3;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 
         /// <summary>
         /// Enumerated verification result for the shot control circuit. It is the result half of a

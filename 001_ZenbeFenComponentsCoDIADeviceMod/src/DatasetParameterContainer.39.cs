@@ -25,22 +25,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// The string arguments of the DependencyAttribute entries below name these fields, so
         /// renaming one of them means updating those strings too.
         /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
         /// <summary>
         /// MIDHBTR_ConductivityActual_4 depends on this field together with SU_Conductivity_1.
         /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
         /// <summary>
         /// This field is the unit source named in the dependency of MIDHBTR_ConductivityActual_4,
         /// which takes its unit from DynamicUnitAttribute rather than a fixed unit.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Conductivity_1;
         /// <summary>
         /// Both temperature values (process and electronics) list this field as a dependency and
         /// use a dynamic unit.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         //MIDHBTR_TemperatureActual_4
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] MIDHBTR_TemperatureActual_4_Attrs()

@@ -43,9 +43,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// breaks the links, because the compiler does not check them.
     /// </summary>
     public EDDEnumerated16DataObject UpDownloadDatasetParameter;
-    public EDDEnumerated16DataObject STD_UserLevel_1;
-    public EDDU16DataObject STD_AccessCode_1;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// The download mode is an 8-bit enumeration that defaults to 0. It carries no validation

@@ -23,13 +23,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// Listed as the source of the dependency for MIDHBTR_ExternalDeviceInfo_4, so this field
         /// name must stay in step with the string in that dependency.
         /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_4;
         
         /// <summary>
         /// Source of the dependency for the unit of MIDHBTR_VolumeFlowActual_4, which refers to
         /// this field by name.
         /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         
         private static DataObjectDecoratorAttributeBase[] MIDHBTR_CurrentElectrode1Potential_4_Attrs() {
             // Slot 72 with index 110 addresses the parameter on PROFIBUS. The pipe GND and

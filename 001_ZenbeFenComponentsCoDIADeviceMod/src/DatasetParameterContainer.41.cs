@@ -10,13 +10,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// Dependency source for MIDHBTR_CoatingQuality_4. That entry names this field by the
         /// string "MID_EPDElectrodeAvailable_1", so a rename must change that string too.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
 
         /// <summary>
         /// Second dependency source for MIDHBTR_CoatingQuality_4, referenced by the string
         /// "STD_SWOptionEnabledOverview_1". The field name and that string must stay identical.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 
         /// <summary>
         /// Coil circuit value in %, in slot 72, index 92, with two decimals through "6.2f" (3.14159

@@ -30,7 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// Flag word referenced by name in the dependency of MIDHBTR_ExternalReference1Actual_4, so
     /// renaming this field requires updating that dependency string as well.
     /// </summary>
-    public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_4;
     /// <summary>
     /// Builds the decorators for the shot voltage feedback result; the default 33161 is only
     /// meaningful if VerificationResult_ENUM16 contains that value, because EDDEnumValidationRule
@@ -52,9 +51,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			};
 			return retVal;
 	  }
-    public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-    public EDDEnumerated16DataObject MID_TemperatureMode_1;
-    public EDDEnumerated16DataObject SU_Temperature_1;
     /// <summary>
     /// Actual value paired with the result at slot 0x48 index 0x59; this one sits at the next
     /// index, 0x5a, so the two must move together if the slot layout changes.

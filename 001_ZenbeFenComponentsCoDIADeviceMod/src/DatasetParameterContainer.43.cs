@@ -24,24 +24,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Named by string in the dependency of MIDHBTR_ConductivityActual_5, so its name and that
         /// string must change together.
         /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 
         /// <summary>
         /// Named by string in the dependency of MIDHBTR_ConductivityActual_5, which takes its unit
         /// from a DynamicUnitAttribute rather than a fixed unit.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Conductivity_1;
 
         /// <summary>
         /// Named by string in the dependency of MIDHBTR_ElectronicTemperatureActual_5, whose unit
         /// is dynamic.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Named by string in the dependency of MIDHBTR_VolumeFlowActual_5, whose unit is dynamic.
         /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
         /// <summary>
         /// Operating time is carried as a 14-character string, not a number. The size, the default

@@ -41,7 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// string in MIDHBTR_ExternalDeviceInfo_5_Attrs as well. That string is matched by name and
         /// would not be caught by the compiler.
         /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_5;
 
         /// <summary>
         /// data object attributes for the MIDHBTR_CoilResistanceResult_5 DataObject

@@ -334,12 +334,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Public field read by name in the temperature dependency above.
         /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
         /// <summary>
         /// Public field read by name in the temperature dependency above.
         /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureMode_1;
 
         /// <summary>
         /// Hidden conductivity reading whose dynamic unit depends on SU_Conductivity_1 and
@@ -371,13 +369,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Public field named in the conductivity dependency. Keep the name in step with that
         /// string.
         /// </summary>
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 
         /// <summary>
         /// Public field named in the conductivity dependency. Keep the name in step with that
         /// string.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Conductivity_1;
 
         /// <summary>
         /// Electronics temperature. Unlike the process temperature, it is visible and depends only
@@ -407,6 +403,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Shared input of both temperature dependencies. A rename must be applied to both string
         /// lists.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
     }
 }

@@ -41,7 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		 /// <summary>
 		 /// This field is referenced by name in the dependency of MIDHBTR_VolumeFlowActual_6.
 		 /// </summary>
-		 public EDDEnumerated16DataObject SU_VolumeFlow_1;
 		 /// <summary>
 		 /// NotPersistentAttribute keeps this reading out of the stored dataset. Items without it,
 		 /// such as the electrode potentials, are persisted.
@@ -99,7 +98,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		 /// <summary>
 		 /// This field is referenced by name in the dependency of MIDHBTR_ExternalDeviceInfo_6.
 		 /// </summary>
-		 public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_6;
 		 /// <summary>
 		 /// This is one of the result items typed by VerificationResult_ENUM16. They all default to
 		 /// 0x8189, and EDDEnumValidationRule rejects values outside that enumeration. A changed

@@ -6,14 +6,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Input to the dependency declared on the build-up measured value. It is referenced there
         /// by its field name as a string, so a rename must also update that string array.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
 
         /// <summary>
         /// Second input to the build-up measured value dependency, which reads this bit-enumerated
         /// option overview. Like the electrode field, it is referenced by name in a string array
         /// and must keep this exact name.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 
         /// <summary>
         /// The Actual entries pair a 6.2f or 6.4f display format with a unit and a FloatMinMaxRule

@@ -11,10 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// "MID_TemperatureSensorType_1". The compiler does not check those strings, so renaming
         /// one of these fields has to be mirrored in every DependencyAttribute that lists it.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_6;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureMode_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Each method with the _Attrs suffix returns the full decorator set for the parameter of

@@ -19,6 +19,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using System.Runtime.CompilerServices;
+using DependencyAttribute = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
@@ -34,19 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// them. NotPersistent keeps it out of saved configurations, so it is only read from or
 		/// written to the device.
 		/// </summary>
-		public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_7 = EDDBitEnumerated32DataObject.Create("", "MIDHBTR_ExternVerificationFlags_7", new DataObjectDecoratorAttributeBase[]{
-			new NotPersistentAttribute(), 
-			new DeviceReadableWritableAttribute(), 
-			new CommunicationConfigPROFIBUSSlotAttribute(0x4E, 0x2, true), 
-			new ConstantHelpLinkAttribute(@""), 
-			new DynamicU32DefaultAttribute((uint)0x0), 
-			new ConstantEDDEnumeratedListAttribute(typeof(ExternVerificationFlags_BITENUM32)), 
-			new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
-			new ConstantLabelAttribute("DeviceModelResources", "ExternVerificationFlags", "88391b07-743c-f29d-2d6b-7a6f6427be17", "Available external reference features", "Enumeration of Koerperschallbyte Statusbyte Bit 0 bis Bit 3. Mit diesen Bits gibt das DTM seine Moeglichkeit, Teilverifikation durchzufuehren, bekannt."), 
-			new ConstantHelpAttribute("DeviceModelResources", "ExternVerificationFlags_TT", "732142ea-f2a5-a7ce-a105-89d07c968a62", "External verification features", "Enumeration of Koerperschallbyte Statusbyte Bit 0 bis Bit 3. Mit diesen Bits gibt das DTM seine Moeglichkeit, Teilverifikation durchzufuehren, bekannt."), 
-			new UserLevelValidityAttribute(1), 
-		}
-		);
 				
 		
 		/// <summary>
@@ -54,65 +42,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// two inputs of the conductivity unit dependency declared in
 		/// MIDHBTR_ConductivityActual_7_Attrs.
 		/// </summary>
-		public EDDEnumerated16DataObject MID_ConductivityAvailable_1 = EDDEnumerated16DataObject.Create("", "MID_ConductivityAvailable_1", new DataObjectDecoratorAttributeBase[]{
-			new NotPersistentAttribute(), 
-			new DeviceReadableWritableAttribute(), 
-			new CommunicationConfigPROFIBUSSlotAttribute(0x4E, 0x5, true), 
-			new ConstantHelpLinkAttribute(@""), 
-			new ConstantU16DefaultAttribute((ushort)0x0), 
-			new ConstantEDDEnumeratedListAttribute(typeof(MID_Boolean_ENUM16)), 
-			new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
-			new ConstantLabelAttribute("DeviceModelResources", "ConductivityAvailable", "984c04fc-3478-6c60-3632-d36a05d57c09", "Conductivity value available", "no description available"), 
-			new ConstantHelpAttribute("DeviceModelResources", "ConductivityAvailable_TT", "8d8290b5-93b3-6f05-3af3-3993310833f6", "Determines whether in the respective device version a conductivity value is available", "no description available"), 
-			new UserLevelValidityAttribute(1), 
-		}
-		);
 				
 		
 		/// <summary>
 		/// The SU_* unit selectors are persisted, because they lack NotPersistentAttribute. The
 		/// dynamic units of the measured values are derived from them.
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Conductivity_1 = EDDEnumerated16DataObject.Create("", "SU_Conductivity_1", new DataObjectDecoratorAttributeBase[]{
-			new DeviceReadableWritableAttribute(), 
-			new CommunicationConfigPROFIBUSSlotAttribute(0x4E, 0xA, true), 
-			new ConstantHelpLinkAttribute(@""), 
-			new ConstantU16DefaultAttribute((ushort)0x0), 
-			new ConstantEDDEnumeratedListAttribute(typeof(Conductivity_ENUM16)), 
-			new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
-			new ConstantLabelAttribute("DeviceModelResources", "Conductivity_", "37501d6a-0aa6-a747-340c-5915fb98f646", "Conductivity unit", "Flags for the selection of the unit of conductivity"), 
-			new ConstantHelpAttribute("DeviceModelResources", "Conductivity_TT", "6fdbcfc7-ef85-af5f-9ae6-e20631251132", "Flags for the selection of the unit of conductivity", "Flags for the selection of the unit of conductivity"), 
-			new UserLevelValidityAttribute(1), 
-		}
-		);
 				
 		
-		public EDDEnumerated16DataObject SU_Temperature_1 = EDDEnumerated16DataObject.Create("", "SU_Temperature_1", new DataObjectDecoratorAttributeBase[]{
-			new DeviceReadableWritableAttribute(), 
-			new CommunicationConfigPROFIBUSSlotAttribute(0x4E, 0x4A, true), 
-			new ConstantHelpLinkAttribute(@""), 
-			new ConstantU16DefaultAttribute((ushort)0x0), 
-			new ConstantEDDEnumeratedListAttribute(typeof(Temperature_ENUM16)), 
-			new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
-			new ConstantLabelAttribute("DeviceModelResources", "Temperature_", "7f28062a-c3af-752e-3c3c-4a45b5ca4204", "Temperature unit", "no description available"), 
-			new ConstantHelpAttribute("DeviceModelResources", "Temperature_TT", "286f032f-a80c-153e-3829-136f31f4092f", "Flags for the selection of the unit of temperature", "Flags for the selection of the unit of temperature"), 
-			new UserLevelValidityAttribute(1), 
-		}
-		);
 				
 		
-		public EDDEnumerated16DataObject SU_VolumeFlow_1 = EDDEnumerated16DataObject.Create("", "SU_VolumeFlow_1", new DataObjectDecoratorAttributeBase[]{
-			new DeviceReadableWritableAttribute(), 
-			new CommunicationConfigPROFIBUSSlotAttribute(0x4E, 0x4, true), 
-			new ConstantHelpLinkAttribute(@""), 
-			new ConstantU16DefaultAttribute((ushort)0x0), 
-			new ConstantEDDEnumeratedListAttribute(typeof(VolumeFlow_ENUM16)), 
-			new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
-			new ConstantLabelAttribute("DeviceModelResources", "VolumeFlow_", "359478c5-2bb3-df36-49e2-01dc66acebb9", "Volume flow unit", "no description available"), 
-			new ConstantHelpAttribute("DeviceModelResources", "VolumeFlow_TT", "990f6683-2d6d-18e8-b5d2-abca169f512c", "Flags for the selection of the unit of volume flow", "Flags for the selection of the unit of volume flow"), 
-			new UserLevelValidityAttribute(1), 
-		}
-		);
 				
 		/// <summary>
 		/// The attribute-array builders that follow are not attached to a field here. Each call

@@ -27,11 +27,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		public EDDStringASCIIDataObject AIPA_OutUnitText_1;
 
-		public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
-		public EDDEnumerated16DataObject MID_CoatingMode_1;
 
-		public EDDEnumerated16DataObject MID_ConductivityEnable_1;
 
 		public EDDEnumerated16DataObject MID_TemperatureMode_1;
 
@@ -39,7 +36,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Attribute arrays like this one are static factories. Each call builds a new array, so

@@ -22,22 +22,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// <summary>
 	/// Definition of DatasetParameterContainer class
 	/// </summary>
-	public class DatasetParameterContainer : DataObjectContainerBase
+	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		/// <summary>
 		/// External verification flags
 		/// </summary>
-		public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_7;
 
 		/// <summary>
 		/// Electrode availability
 		/// </summary>
-		public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
 
 		/// <summary>
 		/// Options overview
 		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 
 
 		// start MIDHBTR_ShotControlCircuitActual_7

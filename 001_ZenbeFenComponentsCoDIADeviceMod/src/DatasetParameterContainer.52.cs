@@ -34,13 +34,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// ("MIDHBTR_ExternVerificationFlags_8"), so renaming the field without changing that string
     /// would leave the dependency pointing at nothing the compiler can check.
     /// </summary>
-    public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_8;
 
     /// <summary>
     /// The volume flow verification value refers to this field by the string "SU_VolumeFlow_1";
     /// keep the field name and that string identical.
     /// </summary>
-    public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
     /// <summary>
     /// Every method returns a new array on each call, so attribute instances are never shared

@@ -9,12 +9,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// This field is referenced by name, as a string, in the build-up dependency. Keep the
         /// field name and that string in step.
         /// </summary>
-        public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
         /// <summary>
         /// This field is also referenced by name in the build-up dependency. The bit-enumerated
         /// type lets the dependency test single option bits.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
         /// <summary>
         /// Coil circuit value, shown as a percentage. Every reading in this file uses slot 80 with
         /// an index of its own; reusing an index would map two readings onto the same bus address.

@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// must be repeated in MIDHBTR_ExternalReference1Actual_8_Attrs, or that link is lost
         /// without a compile error.
         /// </summary>
-        public EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_8;
 
         /// <summary>
         /// Named as a string in HBT_VerificationSystemCondResult_1_Attrs, so it must keep exactly
@@ -31,13 +30,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Named as a string by HBT_MonitoringGroundPotential_1 and HBT_VerificationMode_1, so it
         /// must keep exactly this name.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// Every limit parameter in this file and HBT_VerificationMode_1 list this field by name as
         /// a dependency, so a rename must be made in all of those strings as well.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// These attribute factories are keyed by name to the parameter they describe, so renaming

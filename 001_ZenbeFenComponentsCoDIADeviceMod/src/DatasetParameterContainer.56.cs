@@ -20,13 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		public EDDI32DataObject						LocalUserLevel;
 		public EDDEnumerated16DataObject			MID_TemperatureSensorType_1;
-		public EDDEnumerated16DataObject			MID_CoatingMode_1;
-		public EDDEnumerated16DataObject			MID_ConductivityEnable_1;
-		public EDDEnumerated16DataObject			MID_TemperatureMode_1;
-		public EDDBitEnumerated32DataObject			STD_SWOptionEnabledOverview_1;
-		public EDDBitEnumerated16DataObject			STD_LockingState_1;
-		public EDDEnumerated16DataObject			SU_Conductivity_1;
-		public EDDEnumerated16DataObject			SU_Temperature_1;
 
 		#region Attributes
 		//

@@ -22,33 +22,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       /// DependencyAttribute lists below. Renaming any of them without updating those strings
       /// breaks the link, and the compiler will not catch it.
       /// </summary>
-      public EDDEnumerated16DataObject MID_CoatingMode_1;
-      public EDDEnumerated16DataObject MID_ConductivityEnable_1;
       public EDDEnumerated16DataObject MID_ECCOffOn_1;
       /// <summary>
       /// Read by the coating attribute sets on lines 50 and 169, and by the parameter on line 216.
       /// </summary>
-      public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
       /// <summary>
       /// Read only by the ECC interval dependency on line 149. This is the "Active" overview, not
       /// the "Enabled" one on line 27.
       /// </summary>
-      public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
       /// <summary>
       /// This locking state is a dependency of every writable parameter here that declares
       /// dependencies: MaxV30, CoatingPRef, ECCRepetitionTime and NoiseFilterMode.
       /// </summary>
-      public EDDBitEnumerated16DataObject STD_LockingState_1;
       /// <summary>
       /// Selects the unit for MID_ElecTempMin_1. That parameter uses a DynamicUnitAttribute with
       /// the placeholder key "_unit", so its unit text comes from this selection.
       /// </summary>
-      public EDDEnumerated16DataObject SU_Temperature_1;
       /// <summary>
       /// Selects the unit for MID_RawVolumeFlow_1 in the same way as SU_Temperature_1 does for the
       /// temperature minimum.
       /// </summary>
-      public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
       /// <summary>
       /// Writable voltage limit in slot 59, index 74. Its default is 35 V, and format "6.3f" shows

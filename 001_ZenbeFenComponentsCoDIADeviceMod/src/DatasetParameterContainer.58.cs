@@ -16,30 +16,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 		/// Every public field here is looked up by its exact name in the DependencyAttribute string
 		/// arrays below, so renaming one breaks those dependencies without a compile error.
 		/// </summary>
-		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-		public EDDEnumerated16DataObject MID_CoatingMode_1;
-		public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-		public EDDEnumerated16DataObject MID_ECCOffOn_1;
 		/// <summary>
 		/// LocalUserLevel is listed as the only dependency of MID_CurrentGainMode_1. Its declared
 		/// type is an I32 object, unlike the enumerated fields around it.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
 		/// <summary>
 		/// STD_SWOptionEnabledOverview_1 and STD_SWOptionActiveOverview_1 are separate 32-bit bit
 		/// sets. MID_CoatingP2_1 depends on the enabled set, and MID_ECCPolarity_1 on the active
 		/// set, so do not swap them.
 		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		/// <summary>
 		/// STD_LockingState_1 is a dependency of both MID_SystemFilterMode_1 and MID_ECCPolarity_1.
 		/// A change to it reaches both dependency classes.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// The attribute array for the EPD value. It is not persistent and not visible, and it is

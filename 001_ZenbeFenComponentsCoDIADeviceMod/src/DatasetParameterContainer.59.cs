@@ -18,18 +18,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// These fields are the dependency sources referenced by name in the attribute methods
         /// below. Their names are part of that string contract.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-        public EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
         public EDDFloatDataObject MID_MediumTemperatureMax_1;
         public EDDFloatDataObject MID_ElecTempMin_1;
         public EDDFloatDataObject MID_MediumTemperatureMin_1;
         public EDDEnumerated16DataObject MID_ResetMinMaxRecords_1;
         public EDDEnumerated16DataObject MID_CoatingMode_1;
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
         public EDDFloatDataObject MID_ElecTempMax_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] MID_ResetMinMaxRecords_1_Attrs()
         {

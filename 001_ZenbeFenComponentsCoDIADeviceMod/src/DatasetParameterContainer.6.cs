@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// "STD_LockingState_1", so renaming the field requires updating those strings too; the
 		/// compiler will not catch a mismatch.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		// Static Data Object attribute definition methods
 		

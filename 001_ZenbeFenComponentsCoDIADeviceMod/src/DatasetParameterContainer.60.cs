@@ -20,13 +20,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// rename compiles fine but silently breaks those links, so change every string along with
         /// the field.
         /// </summary>
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 
-        public EDDEnumerated16DataObject FLOW_DensityForcing_1;
 
         public EDDEnumerated16DataObject MID_SystemFilterMode_1;
 
-        public EDDEnumerated16DataObject MID_CoatingMode_1;
 
         public EDDEnumerated16DataObject MID_EPDAdjustState_1;
 
@@ -36,21 +33,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
 
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 
         /// <summary>
         /// Almost every writable parameter here lists STD_LockingState_1 as a dependency, so its
         /// state is an input to their global dependency classes.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_Density_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         #endregion
 
 

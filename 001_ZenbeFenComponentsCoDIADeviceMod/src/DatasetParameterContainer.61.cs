@@ -93,7 +93,6 @@ new UserLevelValidityAttribute((byte)(1))
         /// bootloader entries depend on availability only, so a locking state change does not
         /// re-evaluate them.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 #pragma warning restore 1591
 

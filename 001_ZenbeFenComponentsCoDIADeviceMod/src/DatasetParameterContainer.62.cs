@@ -35,7 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// Locking state read only by the string entries (serial number, hardware version, name) of
         /// both modules. The numeric firmware, build and bootloader entries do not list it.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Decorators for the slot-36 availability flag. Unlike the other entries, it has no

@@ -27,7 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// "$.Parameters.ModuleInfo_ActInstance". Renaming it breaks those path strings, and the
         /// compiler will not catch that.
         /// </summary>
-        public EDDU32DataObject ModuleInfo_ActInstance;
         /// <summary>
         /// Module 4's bootloader revision uses slot 37, and the module 5 copy further down uses
         /// slot 38. Both use index 19, so each module has the same index layout in its own slot. If
@@ -53,7 +52,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// This is the availability flag for module 4. The module 4 bootloader revision entry lists
         /// it as a dependency input.
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
         public EDDU8DataObject MDI_ModuleAvailable_5;
         /// <summary>
         /// The label text says this entry must stay at Operator visibility level. That is because
@@ -208,7 +206,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// The alert key, the base current and the module 5 serial number, hardware revision and
         /// name all list this locking state as a dependency input.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Index 54 in slot 0 holds the bus address. It is checked only as an unsigned byte, with
         /// no narrower range given here.

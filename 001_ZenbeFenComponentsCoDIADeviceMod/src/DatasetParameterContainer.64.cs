@@ -28,7 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         ///It resides in the container 'DatasetParameterContainer'. It has an 'BitEnumerated16' base data type.
         ///.
         ///</summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Builds the attribute set for the install date entry, a free text field of at most 16

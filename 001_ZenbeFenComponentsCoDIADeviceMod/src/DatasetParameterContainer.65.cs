@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// Current user level of the tool session. PHYS_FactoryReset_1 lists it as a dependency, so
         /// the factory reset choices are re-evaluated whenever this value changes.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
         /// <summary>
         /// Strategy number at slot 0, index 19. The explicit range 0 to 65535 spans the full ushort
@@ -86,7 +85,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             };
         }
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Target mode, which shares PhysicalModeParameter_ENUM8 with PHYS_NormalMode_1. Both

@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Referenced by name from the target mode and device tag dependencies. Keep this field
 		/// name in step with those strings.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// Named in the device tag's RefreshParametersAttribute, so this field is re-read after the
 		/// tag changes. A rename must update that string too.

@@ -24,8 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// </summary>
         public EDDEnumerated16DataObject STD_UserLevel_1;
         public EDDU16DataObject STD_AccessCode_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Fieldbus remapping buffer entries all follow one pattern. Slot/index pairs live at
         /// PROFIBUS slot 1 with one index each, for example 195, 200, 204 and 221. Each value is a

@@ -26,12 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Current device access level. Use this parameter to assign user levels to parameters and profiles.
         /// </summary>
-        [LocalUserLevelAttribute()]
-        [ProfibusPaSlotAttribute(0x20, 0x0060)]
-        [ConstantHelpLinkAttribute("LocalUserLevel_1.html")]
-        [EDDI32DefaultAttribute(1)]
-        [DeviceInternalValueAttribute("")]
-        public EDDI32DataObject LocalUserLevel;
         /// <summary>
         /// First entry of the new access code.
         /// </summary>

@@ -27,23 +27,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>
     /// The MID_ and STD_ fields are the inputs to AIPA_Channel_2's dynamic channel list.
     /// </summary>
-    public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
-    public EDDEnumerated16DataObject MID_CoatingMode_1;
 
-    public EDDEnumerated16DataObject MID_ConductivityEnable_1;
 
-    public EDDEnumerated16DataObject MID_TemperatureMode_1;
 
-    public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 
-    public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
     /// <summary>
     /// Nearly every editable parameter here lists this lock state as a dependency, so editing is
     /// expected to follow the device locking state.
     /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
     /// <summary>
     /// Simulation value with no default and no dataset affinity, so it stays out of uploads and

@@ -36,11 +36,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Member variable for class property STD_LockingState_1
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Member variable for class property TOT_OutValue_1
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TOT_OutValue_1;
         /// <summary>
         /// Member variable for class property TOT_OutStatusEnumGoUnBa_1
         /// </summary>
@@ -56,7 +54,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Member variable for class property TOT_Unit_1
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TOT_Unit_1;
         #endregion Member variables
 
         #region Dataobject constructor with its attributes
@@ -327,7 +324,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				,new CommunicationConfigPROFIBUSSlotAttribute((byte)0x05, (byte)0x7F, true)
 				,new ConstantHelpLinkAttribute("TOT_CurrentStateAlarmSum_1_1.html")
 				,new ConstantU16DefaultAttribute((ushort)0x00000000)
-				,new ConstantEDDBitEnumeratedListAttribute(typeof(global::CoDIA.Extension.EDDDataTypes.AlarmSumStructure_BIT_ENUM16))
+				,new ConstantEDDBitEnumeratedListAttribute(typeof(AlarmSumStructure_BIT_ENUM16))
 				,new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDBitEnumValidationRule))
 				,new ConstantLabelAttribute("DeviceModelResources", "AlarmSummary", "21226f93-f8ed-7999-68e5-bf03f069c4c3", "Alarm summary", "no description available")
 				,new UserLevelValidityAttribute(UserLevel.OPERATOR)

@@ -29,13 +29,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// the locking state governs them. The name is matched as a string, so renaming this field
 		/// without those strings breaks the link silently.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// This unit entry is a dependency of every float setting in this group that shows a unit.
 		/// Renaming it means updating each DependencyAttribute that names "TOT_Unit_2", and the
 		/// RefreshParametersAttribute on TOT_Channel_2.
 		/// </summary>
-		public EDDEnumerated16DataObject TOT_Unit_2;
 
 		#endregion
 

@@ -29,13 +29,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// configurable TOT_*_3 parameter below. Renaming it without updating those strings would
         /// break the locking dependencies.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Referenced by name in two places. TOT_Channel_3 lists it in RefreshParametersAttribute,
         /// and the float limits and the preset list it as a second dependency. The string names
         /// must stay identical to this field name.
         /// </summary>
-        public EDDEnumerated16DataObject TOT_Unit_3;
         
         /// <summary>
         /// Status value: it is not persistent, DeviceReadableWritable is set to (true, false), and

@@ -25,20 +25,15 @@ public partial class DatasetParameterContainer : DataObjectContainerBase{
 	/// MID_CoatingMode_1 and MID_ConductivityEnable_1 are held here only as inputs to the
 	/// channel-selector dependencies, which refer to them by field name.
 	/// </summary>
-	public EDDEnumerated16DataObject				MID_CoatingMode_1					= new EDDEnumerated16DataObject();
-	public EDDEnumerated16DataObject				MID_ConductivityEnable_1					= new EDDEnumerated16DataObject();
 	/// <summary>
 	/// The enabled and active software-option masks feed the selector, interval, clear,
 	/// storage-time and trend-entry dependencies. Their field names must match the strings in those
 	/// DependencyAttribute lists.
 	/// </summary>
-	public EDDBitEnumerated32DataObject				STD_SWOptionEnabledOverview_1					= new EDDBitEnumerated32DataObject();
-	public EDDBitEnumerated32DataObject				STD_SWOptionActiveOverview_1					= new EDDBitEnumerated32DataObject();
 	/// <summary>
 	/// STD_LockingState_1 appears in most dependency lists, so the locking state gates editing of
 	/// nearly every logging setting.
 	/// </summary>
-	public EDDBitEnumerated16DataObject				STD_LockingState_1					= new EDDBitEnumerated16DataObject();
 	/// <summary>
 	/// HB_LoggingMode_1, HB_TrendClear_1 and HB_Status_1 are declared as fields because other
 	/// parameters reference them by name in dependencies and refresh lists.

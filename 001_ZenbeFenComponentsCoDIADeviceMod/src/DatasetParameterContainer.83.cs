@@ -32,19 +32,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// The managed data object for the device parameter STD_LockingState_1.
         /// Represents the lock status of changeable device parameters.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1; // (type:EnumBit,cat:1)
         
         /// <summary>
         /// The managed data object for the device parameter WLAN_Mode_1.
         /// Defines the mode of WiFi.
         /// </summary>
-        public EDDEnumerated16DataObject WLAN_Mode_1; // (type:EnumUInt16,cat:X)
         
         /// <summary>
         /// The managed data object for the device parameter WLAN_IsConnectedToAP_1.
         /// Signals if a WLAN network connection could be established. No: WLAN device in STA mode is not able to find and or connect to a WLAN network. Although the WLAN chip is actived. Yes: WLAN device in STA mode is connected to a WLAN network., WLAN device in AP mode has started a WLAN network..
         /// </summary>
-        public EDDEnumerated16DataObject WLAN_IsConnectedToAP_1; // (type:EnumUInt16,cat:X)
         
         /// <summary>
         /// The managed data object for the device parameter WLAN_AvailableSecurityFiles_1.
@@ -56,7 +53,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// The managed data object for the device parameter WLAN_EnableWLAN_1.
         /// Activates/deactivates wifi module.
         /// </summary>
-        public EDDEnumerated16DataObject WLAN_EnableWLAN_1; // (type:EnumUInt16,cat:1)
         
         /// <summary>
         /// The managed data object for the device parameter WLAN_SSIDLabel_1.

@@ -35,11 +35,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Public fields with no initializer, so they stay null until something outside this
 		/// constructor assigns them.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
 		/// <summary>
 		/// Dataset selection for upload and download, held as a 16-bit EDD enumeration.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject UpDownloadDatasetParameter;
 
 		/// <summary>
 		/// Attributes are supplied by the caller and passed to the base class unchanged; this

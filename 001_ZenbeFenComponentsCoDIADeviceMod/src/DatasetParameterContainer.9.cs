@@ -25,7 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Almost every writable AIPA setting in slot 3 lists this field as its dependency source,
 		/// so a change in locking state re-runs each of their GlobalDep rules.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// Each *_Attrs method returns a fresh array of decorators for one data object: bus address
 		/// (slot and absolute index), range or enum list, validation rule, dependency, dataset
@@ -36,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			// Range 0..7 is enforced by U8MinMaxRule. The value is a count of decimal places, so 3
 			// shows 12.5 as 12.500.
-			return new[] 
+			return new DataObjectDecoratorAttributeBase[]
 			{
 				// CommunicationConfigPROFIBUSSlotAttrib
 				new CommunicationConfigPROFIBUSSlotAttribute(
@@ -74,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] AIPA_BatchPhase_3_Attrs()
 		{
-			return new[] 
+			return new DataObjectDecoratorAttributeBase[]
 			{
 				// CommunicationConfigPROFIBUSSlotAttrib
 				new CommunicationConfigPROFIBUSSlotAttribute(
@@ -113,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] AIPA_NormalMode_3_Attrs()
 		{
-			return new[] 
+			return new DataObjectDecoratorAttributeBase[]
 			{
 				// DeviceReadWriteAttribute 
 				new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
@@ -148,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] AIPA_PVLowerRangeValue_3_Attrs()
 		{
-			return new[] 
+			return new DataObjectDecoratorAttributeBase[]
 			{
 				// CommunicationConfigPROFIBUSSlotAttrib
 				new CommunicationConfigPROFIBUSSlotAttribute(
@@ -188,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] AIPA_FailSafeType_3_Attrs()
 		{
-			return new[] 
+			return new DataObjectDecoratorAttributeBase[]
 			{
 				// CommunicationConfigPROFIBUSSlotAttrib
 				new CommunicationConfigPROFIBUSSlotAttribute(
@@ -234,7 +233,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] AIPA_OutUnitText_3_Attrs()
 		{
-			return new[] 
+			return new DataObjectDecoratorAttributeBase[]
 			{
 				// CommunicationConfigPROFIBUSSlotAttrib
 				new CommunicationConfigPROFIBUSSlotAttribute(
@@ -281,7 +280,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] AIPA_Strategy_3_Attrs()
 		{
-			return new[] 
+			return new DataObjectDecoratorAttributeBase[]
 			{
 				// CommunicationConfigPROFIBUSSlotAttrib
 				new CommunicationConfigPROFIBUSSlotAttribute(
@@ -319,7 +318,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] AIPA_LoLim_3_Attrs()
 		{
-			return new[] 
+			return new DataObjectDecoratorAttributeBase[]
 			{
 				// CommunicationConfigPROFIBUSSlotAttrib
 				new CommunicationConfigPROFIBUSSlotAttribute(
@@ -364,7 +363,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] AIPA_OutStatus_3_Attrs()
 		{
-			return new[] 
+			return new DataObjectDecoratorAttributeBase[]
 			{
 				// CommunicationConfigPROFIBUSSlotAttrib
 				new CommunicationConfigPROFIBUSSlotAttribute(
@@ -413,7 +412,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] AIPA_HiAlmState_3_Attrs()
 		{
-			return new[] 
+			return new DataObjectDecoratorAttributeBase[]
 			{
 				// DeviceReadWriteAttribute 
 				new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
@@ -449,7 +448,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] AIPA_HiAlmValue_3_Attrs()
 		{
-			return new[] 
+			return new DataObjectDecoratorAttributeBase[]
 			{
 				// DeviceReadWriteAttribute 
 				new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
@@ -482,7 +481,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] AIPA_SimulateValue_3_Attrs()
 		{
-			return new[] 
+			return new DataObjectDecoratorAttributeBase[]
 			{
 				// CommunicationConfigPROFIBUSSlotAttrib
 				new CommunicationConfigPROFIBUSSlotAttribute(
@@ -518,7 +517,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] AIPA_LinType_3_Attrs()
 		{
-			return new[] 
+			return new DataObjectDecoratorAttributeBase[]
 			{
 				// CommunicationConfigPROFIBUSSlotAttrib
 				new CommunicationConfigPROFIBUSSlotAttribute(
@@ -556,7 +555,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] AIPA_HiHiLim_3_Attrs()
 		{
-			return new[] 
+			return new DataObjectDecoratorAttributeBase[]
 			{
 				// CommunicationConfigPROFIBUSSlotAttrib
 				new CommunicationConfigPROFIBUSSlotAttribute(
@@ -598,7 +597,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] AIPA_SimulateEnabled_3_Attrs()
 		{
-			return new[] 
+			return new DataObjectDecoratorAttributeBase[]
 			{
 				// CommunicationConfigPROFIBUSSlotAttrib
 				new CommunicationConfigPROFIBUSSlotAttribute(
@@ -634,7 +633,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] AIPA_FailSafeValue_3_Attrs()
 		{
-			return new[] 
+			return new DataObjectDecoratorAttributeBase[]
 			{
 				// CommunicationConfigPROFIBUSSlotAttrib
 				new CommunicationConfigPROFIBUSSlotAttribute(

@@ -11,24 +11,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Holds the overall verification result; the date/time and I/O-module result parameters
         /// name it as their dependency source, so renaming it breaks those string references.
         /// </summary>
-        public EDDDataObjects.DataObjects.EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
-        public EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_CoatingMode_1;
-        public EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityEnable_1;
         /// <summary>
         /// Bit-enumerated overview of enabled software options; the build-up index lists it by name
         /// as a dependency.
         /// </summary>
-        public EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
         /// <summary>
         /// Bit-enumerated overview of active software options; the noise parameter lists it by name
         /// as a dependency, so its global dependency is re-evaluated when this value changes.
         /// </summary>
-        public EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         /// <summary>
         /// Locking state of the device; every editable limit parameter below names it as its only
         /// dependency, so a change here drives those limits' global dependency rules.
         /// </summary>
-        public EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Attribute set for the noise reading. It is read from the device but not written back

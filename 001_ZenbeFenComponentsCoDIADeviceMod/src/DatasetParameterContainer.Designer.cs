@@ -24,11 +24,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     {
         #region ContainerMembers
 
-        public EDDStringASCIIDataObject Tag;
 
-        public EDDEnumerated8DataObject AIPA_TargetMode_2;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion ContainerMembers
 

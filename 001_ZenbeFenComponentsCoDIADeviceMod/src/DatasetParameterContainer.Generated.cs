@@ -27,9 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// DependencyAttribute lists further down. If a field is renamed, those strings must be
 		/// renamed with it, because the compiler does not check them.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject MIDHBTR_ExternVerificationFlags_5;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_EPDElectrodeAvailable_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 		
 		/// <summary>
 		/// Attribute set for the shot control circuit value, read from slot 74, index 94. All the

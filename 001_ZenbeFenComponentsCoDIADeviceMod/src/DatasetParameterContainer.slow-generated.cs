@@ -368,11 +368,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Data Object
         /// </summary>
-        public EDDEnumerated8DataObject AOPA_TargetMode_2;
 
         /// <summary>
         /// Data Object
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
     }
 }

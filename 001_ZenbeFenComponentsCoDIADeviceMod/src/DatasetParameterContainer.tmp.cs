@@ -20,16 +20,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// "AIPA_TargetMode_4". Renaming a field means updating every one of those strings, which
         /// the compiler will not check.
         /// </summary>
-        public EDDStringASCIIDataObject Tag = null;
         /// <summary>
         /// Every slot 4 parameter in this file lists this instance field as a dependency. Slot 8
         /// parameters do not.
         /// </summary>
-        public EDDU32DataObject AnalogInput_ActInstance = null;
         /// <summary>
         /// This is the only dependency source for AIPA_OutValue_4 other than the instance field.
         /// </summary>
-        public EDDEnumerated8DataObject AIPA_TargetMode_4 = null;
         /// <summary>
         /// AOPA_FailSafeValue_1 depends on this field and on the locking state.
         /// </summary>
@@ -37,12 +34,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// AOPA_OutStatus_1 depends only on this field, not on the locking state.
         /// </summary>
-        public EDDEnumerated8DataObject AOPA_TargetMode_1 = null;
         /// <summary>
         /// Most slot 8 parameters, and the slot 4 upper range value, list this field as a
         /// dependency.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
 
         /// <summary>
         /// This parameter carries DeviceReadableWritableAttribute with issuedByHost false. It has

@@ -26,30 +26,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
       /// DependencyAttribute string arrays below. The compiler does not check those strings, so
       /// renaming a field means updating every array that lists it.
       /// </summary>
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_CoatingMode_1;
 
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ConductivityEnable_1;
 
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ECCOffOn_1;
 
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
       /// <summary>
       /// Locking state is listed as a dependency of every DS parameter here that has a dependency
       /// class (partially filled pipe, ECC timing, density source, mains sync, EPD switch point).
       /// </summary>
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Shared dataset name for every DatasetAffinityAttribute in this class (ECC recovery time,
 		/// ECC duration, density source, EPD switch point). Changing it moves all four parameters
 		/// to another dataset together.
 		/// </summary>
-		static readonly string _String_UpDownloadDatasetParameter = "UpDownloadDatasetParameter";
 		/// <summary>
 		/// DataSetParameter MID_CoatingZ_1 DataSet (MID_CoatingZ_1_Attrs(), Real, GF, 6.0, Ohm, OC VALUE 1. BUILD-UP PARAMETER Z = IMPEDANCE (Z E1)).
 		/// Generated.

@@ -21,19 +21,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Temperature sensor type. MID_TemperatureMode_1 names this field by string in its
 		/// dependency list.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
 		/// <summary>
 		/// Filter mode. MID_SystemFilterCIPDelimiter_1 names this field by string in its dependency
 		/// list.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_SystemFilterMode_1;
 
 		/// <summary>
 		/// Bit-enumerated set of enabled software options. Every build-up (coating) parameter below
 		/// depends on this field.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 		/// <summary>
 		/// Density mode. MID_InputDensity_1 depends on this field together with SU_Density_1.
 		/// </summary>
@@ -55,7 +52,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Build-up (coating) mode. It gates every MID_Coating and BuildUp parameter through their
 		/// dependency lists.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_CoatingMode_1;
 
 		/// <summary>
 		/// Switches conductivity measurement on and off. The build-up parameters depend on it,
@@ -101,12 +97,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		/// Density unit selector. MID_InputDensity_1 depends on it through its dynamic unit.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Density_1;
 		/// <summary>
 		/// Bit-enumerated set of active software options. MID_ECCOffOn_1 depends on this field, not
 		/// on the enabled-options overview.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		/// <summary>
 		/// Attributes for the build-up limit hysteresis, in percent. This value is not persisted.
 		/// </summary>
@@ -145,7 +139,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Locking state. Most writable parameters in this container depend on it, so any change to
 		/// it makes them all re-evaluate.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// Attributes for the temperature source. This parameter is visible and stored with the
 		/// dataset.
@@ -195,7 +188,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// <summary>
 		/// Temperature unit selector. MID_ElecTempMax_1 names it by string for its dynamic unit.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 		/// <summary>
 		/// Attributes for the electrode cleaning on/off switch. It is hidden and stored with the
 		/// dataset.

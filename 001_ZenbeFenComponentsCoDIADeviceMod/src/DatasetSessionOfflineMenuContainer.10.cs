@@ -39,7 +39,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// visibility of each labelled menu depends on the value it holds when the attributes are
         /// built.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// The four analog input menus differ only in their index suffix, their item list type,

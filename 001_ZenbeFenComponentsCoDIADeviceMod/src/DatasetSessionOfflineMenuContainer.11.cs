@@ -17,7 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// constructor of this partial class. It is read each time the plug-in attribute array is
         /// built.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Every *_Menu_Instance_N_Attrs method follows the same pattern. It returns a fresh array

@@ -14,7 +14,6 @@ public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extensio
 	/// UserLevelValidityAttribute, together with level 1. Records never take it. The shown code
 	/// never assigns it, so it must be set elsewhere before the attribute arrays are built.
 	/// </summary>
-	private static readonly string _String_Parameters_LocalUserLevel;
 
 	/// <summary>
 	/// Menu pages follow one fixed shape: a constraint, a style, Write access, a constant item list

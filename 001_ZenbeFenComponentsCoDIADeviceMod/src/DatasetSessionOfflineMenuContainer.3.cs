@@ -14,7 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// static readonly, so it can only be set in a static initializer or the static constructor
         /// of this class.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Each *_Attrs method returns a new array on every call. The attributes are in the same

@@ -8,7 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// below reads it when the method runs, not when the class is loaded, so the value current
         /// at that call is the one passed to UserLevelValidityAttribute.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Builds the attribute set for the PROFIBUS DP info menu: menu constraint, style, access,

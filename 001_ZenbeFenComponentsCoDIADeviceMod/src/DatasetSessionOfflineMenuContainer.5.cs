@@ -12,7 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOfflineMenuContainer : ProfibusOfflineSessionBase
     {
         
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         [GeneratedCodeAttribute("CoDIA-EDDDataTypes", null)]
         private static DataObjectDecoratorAttributeBase[] Offline_Supervision_535378753_1965140017_1_Attrs()

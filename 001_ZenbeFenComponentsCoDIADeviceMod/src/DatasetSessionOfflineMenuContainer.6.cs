@@ -1,20 +1,20 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel 
 {
 	using System;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.EDDDataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Tools;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.BaseDataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using CoDIA.Extension.Frameworks.DataObjects;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.DataObjects.BaseTypes;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Bacnet;
-	using CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Tools;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.BaseDataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::CoDIA.Extension.Frameworks.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.DataObjects.BaseTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Bacnet;
+	using global::CoDIA.Extension.EDDDataTypes;
 	
 	
 	public partial class DatasetSessionOfflineMenuContainer :  ProfibusOfflineSessionBase
@@ -26,7 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// assigns it. A page that shows the wrong way for every level points here first, not at
 		/// the individual pages.
 		/// </summary>
-		private static readonly String _String_Parameters_LocalUserLevel;
 		
 		/// <summary>
 		/// This builds the decorators for the sensor adjustment page, which uses the expert style,

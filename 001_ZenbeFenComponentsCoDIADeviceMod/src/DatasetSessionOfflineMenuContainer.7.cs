@@ -30,7 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// changes the visibility rule of every gated menu in this container at once. The six
 		/// record tables (batch, set point and PV scale, two sets each) do not reference it.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 		#endregion // Internally used static constants.
 
 		#region member structs used for each class...

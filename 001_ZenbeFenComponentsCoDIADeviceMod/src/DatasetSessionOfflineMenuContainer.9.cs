@@ -145,7 +145,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
          /// unless the resource itself returns null. Renaming or replacing the resource entry
          /// changes the level check for every page at once.
          /// </summary>
-         private static readonly string _String_Parameters_LocalUserLevel = Properties.Resources._707a4ccb_6403_b1c8_8f11_d30433253681;
 
          // Менюшки, не содержащие опубликованных групп получают доступ для чтения/записи в режиме невидимости элементов. Таким образом пользователь все равно получит ошибку, но не раньше времени
          private static DataObjectDecoratorAttributeBase[] Offline_Communication_1667721650_1074420664_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {

@@ -24,8 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusOfflineSessionBase
     {
         // string references for datatype custom attributes
-        private static readonly string _String_Parameters_LocalUserLevel =
-                            @"4c1d3679-8b6f-2196-44da-508308075623";
 #pragma warning disable 1591
 
         #region --------------------------------- Attribute Definition functions -----------------------------------

@@ -26,7 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// of UserLevelValidityAttribute, so they all share it; changing it affects all of them
     /// together.
     /// </summary>
-    private static readonly string _String_Parameters_LocalUserLevel;
 		
 		/// <summary>
 		/// The identification area menus carry NoConstraintsAttribute and no access, label or user

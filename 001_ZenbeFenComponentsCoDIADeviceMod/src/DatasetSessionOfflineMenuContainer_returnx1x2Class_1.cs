@@ -5,7 +5,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// class. Every page therefore checks its numeric level against the same source. Changing
         /// it affects the visibility of all offline pages at once.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         /// <summary>
         /// The dynamic list takes two parallel arrays of three flags, identical here, with the
         /// first position false and the other two true. The DependencyAttribute names only

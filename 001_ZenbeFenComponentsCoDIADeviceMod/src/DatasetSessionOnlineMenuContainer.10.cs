@@ -18,7 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// menus therefore check against the same parameter, and changing it affects all of them at
 		/// once.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel; 
 		/// <summary>
 		///  Enumerates the all attributes for ContainerID: Online_Record_Out_2117369413_945689193_2
 		/// </summary>

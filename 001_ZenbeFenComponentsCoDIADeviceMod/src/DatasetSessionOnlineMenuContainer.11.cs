@@ -15,7 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// argument, next to the numeric level. Renaming or reassigning it affects the visibility
         /// of all these menus at once.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Each *_Attrs method builds a fresh decorator array for one online menu. Every array

@@ -53,7 +53,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// initializer here, so it must be assigned elsewhere in the partial class before any
             /// of the attribute arrays are built.
             /// </summary>
-            static readonly string _String_Parameters_LocalUserLevel;
 
             /// <summary>
             /// Return Annotations for <see cref="Online_Record_PVScale_1503615849_1312562839_1"/>

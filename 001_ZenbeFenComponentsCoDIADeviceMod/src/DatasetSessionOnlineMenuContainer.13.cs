@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// UserLevelValidityAttribute, next to the page's numeric level. All pages therefore check
         /// against one shared source, and changing it changes the gate for every such page at once.
         /// </summary>
-        private static readonly String _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Each *_Attrs method returns a fresh array of decorators describing one online menu page.

@@ -1,43 +1,44 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
+using CoDIA = global::CoDIA;
     using System.ComponentModel;
     using System.Resources;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.Serialization.PersistentStorage;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Variables.DDComplex;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Support.Parameters.BaseTypes;
-    using VariableArray=CoDIA.Extension.Frameworks.DataObjects.Variables.VariableArray;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.Serialization;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.Actions;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.Data;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.Instantiation;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.LayoutGeneration;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Serialization.PersistentStorage;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Variables.DDComplex;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Support.Parameters.BaseTypes;
+    using VariableArray=global::CoDIA.Extension.Frameworks.DataObjects.Variables.VariableArray;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Serialization;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Actions;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Data;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Instantiation;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.LayoutGeneration;
     using System.ComponentModel.Design;
     using System.Windows.Forms.Design;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.UIBinding;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.UIBinding.Bindings;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.Translation;
-    using CoDIA.Extension.Frameworks.DataObjects.UIElements;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Actions;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Support;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Variables;
-    using CoDIA.Extension.Frameworks.DataObjects.Variables.UIPresentation;
-    using CoDIA.Extension.Frameworks.DataObjects.Variables;
-    using CoDIA.Extension.Frameworks.DataObjects.Support.DataTypes;
-    using CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.UIBinding;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.UIBinding.Bindings;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Translation;
+    using global::CoDIA.Extension.Frameworks.DataObjects.UIElements;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Actions;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Support;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Variables;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Variables.UIPresentation;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Variables;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Support.DataTypes;
+    using global::CoDIA.Extension.EDDDataTypes;
 
 
-    using CoDIA.Extension.Frameworks.DataObjects.ToolingClasses;
-using CoDIA.Extension.Frameworks.DataObjects.Support.Parameters;
-using CoDIA.Extension.Frameworks.DataObjects.NumericSupport;
-using CoDIA.Extension.Frameworks.DataObjects.Units;
-using CoDIA.BasicDataTypes.ToolingClasses;
-using CoDIA.BasicDataTypes.PhysicalUnits;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ToolingClasses;
+using global::CoDIA.Extension.Frameworks.DataObjects.Support.Parameters;
+using global::CoDIA.Extension.Frameworks.DataObjects.NumericSupport;
+using global::CoDIA.Extension.Frameworks.DataObjects.Units;
+using global::CoDIA.BasicDataTypes.ToolingClasses;
+using global::CoDIA.BasicDataTypes.PhysicalUnits;
 
 
 
@@ -49,7 +50,6 @@ using CoDIA.BasicDataTypes.PhysicalUnits;
         /// Every UserLevelValidityAttribute in this file reads the current user level from this one
         /// parameter path. Renaming the parameter means changing only this string, not each menu.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
         
         /// <summary>
         /// Each *_Attrs method builds a new attribute array on every call, which describes one

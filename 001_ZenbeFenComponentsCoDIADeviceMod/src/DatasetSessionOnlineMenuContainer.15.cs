@@ -14,7 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// argument. It is static readonly, so the value it holds when the attribute arrays are
 		/// built is the one those pages see.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// The four Record pages (set point, discrete output, readback and Rcas in) have no

@@ -24,7 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// Every UserLevelValidityAttribute in this class passes this field as its second argument.
 		/// Whatever value it holds applies to all pages that carry a user level.
 		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 
 		/// <summary>

@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Never assigned in the code shown, so every UserLevelValidityAttribute below receives
         /// whatever value it holds, shared by all menus of this partial class.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Each *_Attrs method returns a fresh array on every call, so callers can't share or

@@ -11,7 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// Record pages never reference it. Keep the value as it stands; it is passed to the
         /// attribute unparsed.
         /// </summary>
-        static private readonly string _String_Parameters_LocalUserLevel = "1:ffffffff-ffff-ffff-ffff-ffffffffffff:ffffffef-ffff-ffff-ffff-ffffffffffff:ffffefff-ffff-ffff-ffff-ffffffffffff:efffffff-ffff-ffff-ffff-ffffffffffff:ffef0000-0000-0000-0000-000000000000:ffff0000-0000-0000-0000-000000000000:ffffffff-ffff-0000-ffff-ffffffffffff:efffffff-ffff-0000-ffff-ffffffffffff:ffffefff-ffff-0000-ffff-ffffffffffff:ffff0000-0000-0000-0000-000000000000:ffff0000-0000-0000-0000-000000000000:ffffffff-ffff-ffff-ffff-ffffffffffff";
 
         #region EDDMenu Online_AnalogInput_X_Page3_243726418_57244531_1 returning a Online_AnalogInput_X_Page3_243726418_57244531_1_MenuItemsList
 

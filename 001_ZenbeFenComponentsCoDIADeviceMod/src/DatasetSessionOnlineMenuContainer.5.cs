@@ -24,7 +24,6 @@ public partial class DatasetSessionOnlineMenuContainer : CoDIA.Extension.Framewo
     /// initializer or constructor in another part of this partial class; the attribute arrays read
     /// it at the moment they are built.
     /// </summary>
-    private static readonly System.String _String_Parameters_LocalUserLevel;
     /// <summary>
     /// Each *_Attrs method returns a fresh array on every call, so callers never share attribute
     /// instances. Inside each array the entries keep one order: menu constraint, style, access,

@@ -8,7 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// those attributes receives whatever value the static field holds when its factory method
         /// runs.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
     
         /// <summary>
         /// Builds the attribute set for the output record page of the third instance. Record pages

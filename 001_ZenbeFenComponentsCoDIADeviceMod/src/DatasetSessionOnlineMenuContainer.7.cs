@@ -18,7 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// source. It is static readonly, so it can only be given a value in a field initializer or
         /// a static constructor of this partial class.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Each *_Attrs method returns a new attribute array on every call. Editing one returned

@@ -7,7 +7,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// its second argument. Changing it affects the user-level checks on all of these menus at
         /// once.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         /// <summary>
         /// Every *_Attrs method builds a new array on each call, so a caller that changes the
         /// returned array does not affect later calls. Style and access come from integer casts to

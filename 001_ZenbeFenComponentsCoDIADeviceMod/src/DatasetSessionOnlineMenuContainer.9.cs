@@ -23,7 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// this class. Every UserLevelValidityAttribute below receives this same value as its
         /// second argument, next to its own numeric level.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel=null;
         #endregion // class string members
         
         /// <summary>

@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
 	public partial class DatasetSessionOnlineMenuContainer : ProfibusOnlineSessionBase
 	{
-		private static readonly string _String_Parameters_LocalUserLevel;
 
 		/// <summary>
 		/// The status images for Failure, Maintenance, Check and Out of specification share one

@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// print plugin, so that check depends on whatever value this field carries at the time the
         /// attributes are built.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
 
         /// <summary>
         /// Each Attrs method in this region builds the decorator set for one device menu instance.

@@ -25,6 +25,7 @@ using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
+using CoDIA = global::CoDIA;
     internal class Offline_Record_Simulate_834290488_247901759_2_MenuItemsList : IEDDMenuItemsListProvider
     {
 

@@ -1,9 +1,9 @@
 #define CODIALANGUAGE_EN
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Services;
-    using CoDIA.Extension.Services;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Services;
+    using global::CoDIA.Extension.Services;
     
     public partial class ExtendedConfigChangedEnumListForHISTOROM_ENUM32 : IEDDEnumerationListProvider
     {

@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         /// Every UserLevelValidityAttribute in this class takes this field as its second argument,
         /// so every level check below refers to the same local user level parameter.
         /// </summary>
-        private static readonly System.String _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Builds a new attribute array on each call, so a caller that changes the returned array

@@ -1,13 +1,13 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
-using CoDIA.Infrastructure.Localization;
+using global::CoDIA.Infrastructure.Localization;
 
-using EDDDataTypes = CoDIA.Extension.EDDDataTypes;
-using DataObjects=CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using EDDDataTypes = global::CoDIA.Extension.EDDDataTypes;
+using DataObjects=global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using ListItem=CoDIA.Extension.EDDDataTypes.ListItem;
-using Constraints=CoDIA.Extension.EDDDataTypes.Constraints;
-using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
+using ListItem=global::CoDIA.Extension.EDDDataTypes.ListItem;
+using Constraints=global::CoDIA.Extension.EDDDataTypes.Constraints;
+using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 using Color = System.Drawing.Color;
 
 /// <summary>

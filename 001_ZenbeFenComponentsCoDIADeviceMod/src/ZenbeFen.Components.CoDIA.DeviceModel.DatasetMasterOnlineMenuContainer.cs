@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// the local user level. Nothing in this part assigns it, so its value comes only from
         /// whatever sets it in another part of the partial class.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// Each *_Attrs method returns a new array on every call, so callers never share or mutate

@@ -19,13 +19,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// This is a plain field with no attribute method in this part.
         /// </summary>
-        public EDDStringASCIIDataObject Tag;
         /// <summary>
         /// Every writable parameter below names this member by the string "STD_LockingState_1" in
         /// its DependencyAttribute, so renaming the field means changing each of those strings as
         /// well. The read-only entries carry no such dependency.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region Datasets
 

@@ -1,0 +1,35 @@
+using System.IO;
+using ZenbeFen.Components.CoDIA.DeviceModel;
+using LANLAVAN.CoDIA.CommAdapter.PB.Ports;
+
+namespace Example
+{
+    /// <summary>
+    /// The host's part and no more: creates what the host framework would create from the two
+    /// plug-ins (the static main port with its online model, the offline dataset, the three
+    /// sessions, the adapter's two ports) and joins them to the simulated device.
+    /// </summary>
+    public sealed class Host
+    {
+        public readonly TextWriter Out;
+        public readonly StaticMainPort MainPort;
+        public readonly Dataset Dataset;
+        public readonly OnlineDeviceModelDatasetSession OnlineSession;
+        public readonly OfflineDeviceModelDatasetSession OfflineSession;
+        public readonly UpDownloadOfflineDeviceModelDatasetSession UpDownloadSession;
+        public readonly CommAdapterPort CommAdapterPort;
+        public readonly CommAdapterFunctionExecutionPort FunctionExecutionPort;
+
+        public Host(TextWriter output)
+        {
+            Out = output;
+            MainPort = new StaticMainPort();
+            Dataset = new Dataset();
+            OnlineSession = new OnlineDeviceModelDatasetSession();
+            OfflineSession = new OfflineDeviceModelDatasetSession();
+            UpDownloadSession = new UpDownloadOfflineDeviceModelDatasetSession();
+            CommAdapterPort = new CommAdapterPort();
+            FunctionExecutionPort = new CommAdapterFunctionExecutionPort();
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+
+namespace Example
+{
+    /// <summary>
+    /// The start: one job per command; several commands in one run are separated by " ; ".
+    /// </summary>
+    public static class Program
+    {
+        /// <summary>name, (arguments, what it shows, the job)</summary>
+        public static readonly Dictionary<string, (string Args, string Shows, Action<Host, string[]> Run)> Commands =
+            new Dictionary<string, (string, string, Action<Host, string[]>)>
+        {
+            ["info"] = ("", "device type info from ConfigHelpers.cs and VersionInfo.cs", InfoCommands.Info),
+        };
+
+        public static int Main(string[] args)
+        {
+            var host = new Host(Console.Out);
+            return Run(host, string.Join(" ", args));
+        }
+
+        /// <summary>Runs each " ; "-separated command of <paramref name="line"/> on <paramref name="host"/>.</summary>
+        public static int Run(Host host, string line)
+        {
+            if (string.IsNullOrWhiteSpace(line))
+            {
+                host.Out.WriteLine("usage: dotnet run --project example -- <command> [args] [ ; <command> [args] ...]");
+                foreach (var c in Commands)
+                    host.Out.WriteLine($"  {(c.Key + " " + c.Value.Args).Trim(),-40} {c.Value.Shows}");
+                return 0;
+            }
+            int rc = 0;
+            foreach (string part in line.Split(';').Select(p => p.Trim()).Where(p => p.Length > 0))
+            {
+                string[] words = part.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                host.Out.WriteLine("> " + part);
+                if (!Commands.TryGetValue(words[0], out var command))
+                {
+                    host.Out.WriteLine($"unknown command '{words[0]}'; run without arguments for the list");
+                    rc = 1;
+                    continue;
+                }
+                command.Run(host, words.Skip(1).ToArray());
+            }
+            return rc;
+        }
+    }
+}

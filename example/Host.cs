@@ -1,6 +1,5 @@
 using System.IO;
 using ZenbeFen.Components.CoDIA.DeviceModel;
-using LANLAVAN.CoDIA.CommAdapter.PB.Ports;
 
 namespace Example
 {
@@ -12,24 +11,21 @@ namespace Example
     public sealed class Host
     {
         public readonly TextWriter Out;
-        public readonly StaticMainPort MainPort;
         public readonly Dataset Dataset;
         public readonly OnlineDeviceModelDatasetSession OnlineSession;
         public readonly OfflineDeviceModelDatasetSession OfflineSession;
         public readonly UpDownloadOfflineDeviceModelDatasetSession UpDownloadSession;
-        public readonly CommAdapterPort CommAdapterPort;
-        public readonly CommAdapterFunctionExecutionPort FunctionExecutionPort;
 
         public Host(TextWriter output)
         {
             Out = output;
-            MainPort = new StaticMainPort();
             Dataset = new Dataset();
             OnlineSession = new OnlineDeviceModelDatasetSession();
             OfflineSession = new OfflineDeviceModelDatasetSession();
             UpDownloadSession = new UpDownloadOfflineDeviceModelDatasetSession();
-            CommAdapterPort = new CommAdapterPort();
-            FunctionExecutionPort = new CommAdapterFunctionExecutionPort();
+            OnlineSession.InitializeDependencies();
+            OfflineSession.InitializeDependencies();
+            UpDownloadSession.InitializeDependencies();
         }
     }
 }

@@ -903,3 +903,11 @@ namespace ZenbeFen.Components.CoDIA.Implementation { }
 namespace ZenbeFen.Components.CoDIA.MenuItemsProviders.Helpers { }
 namespace ZenbeFen.Infrastructure { }
 namespace ZenbeFen.Infrastructure.Constants { }
+
+// namespaces named only as using-alias targets
+namespace CoDIA.Extension.Frameworks.DataObjects.ManufacturingFormIds { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Messages { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Constraints.Attributes { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.UUIDAttributes { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataBlocks { }
+namespace CoDIA.Extension.Frameworks.EDDDataTypes.Numeric.Array { }

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
+using DependencyAttribute = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 using CoDIA.BasicDataTypes;
 using CoDIA.Services;
 using CoDIA.Extension.Services;

@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// in their upper bits. The enum is nested in this class, which implements
     /// IEDDEnumerationListProvider.
     /// </summary>
-    public class DeviceStates_ENUM32 : IEDDEnumerationListProvider
+    public partial class DeviceStates_ENUM32 : IEDDEnumerationListProvider
     {
         /// <summary>
         /// The underlying type is uint because every "come" code sets the top bit (0x80000000).

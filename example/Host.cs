@@ -15,6 +15,8 @@ namespace Example
         public readonly OnlineDeviceModelDatasetSession OnlineSession;
         public readonly OfflineDeviceModelDatasetSession OfflineSession;
         public readonly UpDownloadOfflineDeviceModelDatasetSession UpDownloadSession;
+        public readonly DeviceSimulation.SimulatedDevice Device = new DeviceSimulation.SimulatedDevice();
+        public readonly StaticMainPort MainPort = new StaticMainPort();
 
         public Host(TextWriter output)
         {
@@ -26,6 +28,7 @@ namespace Example
             OnlineSession.InitializeDependencies();
             OfflineSession.InitializeDependencies();
             UpDownloadSession.InitializeDependencies();
+            MainPort.Start(Dataset, new CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.RequiredServices { ["Messaging"] = new CoDIA.Services.Application.UserInteraction.MessagingService.MessagingServer(Out), ["Communication"] = Device });
         }
     }
 }

@@ -15,6 +15,10 @@ namespace Example
             new Dictionary<string, (string, string, Action<Host, string[]>)>
         {
             ["info"] = ("", "device type info from ConfigHelpers.cs and VersionInfo.cs", InfoCommands.Info),
+            ["connect"] = ("[man=N] [name=TEXT] [sw=TEXT] [rev=N] [comp=N]", "identification of the simulated device on connect; online services", OnlineCommands.Connect),
+            ["disconnect"] = ("", "deactivation of the online services (Methods before going offline)", OnlineCommands.Disconnect),
+            ["download"] = ("clone|restore [same]", "the download menu's items and the parameters the dataset choice brings", OnlineCommands.Download),
+            ["upload"] = ("", "the upload menu's items and the parameters of the selected dataset", OnlineCommands.Upload),
         };
 
         public static int Main(string[] args)

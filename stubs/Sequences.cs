@@ -199,6 +199,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 
     public static class CoRoutine
     {
+        /// <summary>The host's sequence log: called on this thread with each context whose run has ended.</summary>
+        [ThreadStatic] public static Action<SequenceContext> RunEnded;
+
         /// <summary>Runs the context's sequence function from position 0 to its end (see the file's top comment).</summary>
         public static void ExecuteSequence(SequenceContext context, params object[] parameters)
         {
@@ -219,6 +222,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
             context.Dispose();
             if (context.parent != null)
                 context.parent.executionResult = context.sequenceResult ?? new SequenceExecutionResult(new SequenceResponse(null, null));
+            RunEnded?.Invoke(context);
         }
 
         /// <summary>Server side: answers the context that handed out <paramref name="requestIdentifier"/>.</summary>

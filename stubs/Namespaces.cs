@@ -903,3 +903,26 @@ namespace ZenbeFen.Components.CoDIA.Implementation { }
 namespace ZenbeFen.Components.CoDIA.MenuItemsProviders.Helpers { }
 namespace ZenbeFen.Infrastructure { }
 namespace ZenbeFen.Infrastructure.Constants { }
+
+// The comm adapter's (002) imported namespaces that hold none of its stand-in types.
+namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules { }
+namespace CoDIA.Modularity.DeviceManagement { }
+namespace CoDIA.Services.Application.Diagnosis.ExceptionService { }
+namespace CoDIA.Services.Application.UserInteraction.FunctionExecutionService.CoDIA { }
+namespace CoDIA.Services.Application.UserInteraction.FunctionExecutionService.Enums { }
+namespace CoDIA.Services.Implementation.Application.UserInteraction.FunctionExecutionService { }
+namespace CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.BinaryTransactionData { }
+namespace CoDIA.Services.Implementation.ServiceData.Communication.BinaryConnection { }
+namespace CoDIA.Services.Implementation.ServiceData.Communication.TransactionManagement.BinaryTransaction { }
+namespace CoDIA.Services.Implementation.ServiceData.Communication.TransactionManagementService.BinaryTransactionData { }
+namespace CoDIA.Services.Implementation.ServiceData.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse { }
+namespace CoDIA.Services.Interfaces.ServiceData.Implementation { }
+namespace CoDIA.Services.Linking { }
+namespace CoDIA.Services.ServiceAccess { }
+namespace EHCoDIA.DataTypes.Interfaces.EHCoDIA_Namespaces { }
+namespace EHCoDIA.Services.Application.ServiceData.BinaryTransaction { }
+namespace EHCoDIA.Services.Application.ServiceData.BinaryTransactionManagementService.Enums { }
+namespace LANLAVAN.CoDIA.CommAdapter.Base.Environment.PC_SW.DEB { }
+namespace LANLAVAN.CoDIA.CommAdapter.Base.Exceptions { }
+namespace LANLAVAN.CoDIA.CommAdapter.Base.Parameters.GuiParameters { }
+namespace LANLAVAN.CoDIA.CommAdapter.Base.Parameters.ProcessParameters { }

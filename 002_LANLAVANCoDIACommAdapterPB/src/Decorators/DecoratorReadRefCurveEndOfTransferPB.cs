@@ -133,7 +133,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                 
 				// Process the result
 				                
-                opResult = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, ParameterNames.dataTransferred, out returnBytes);
+                opResult = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, ParameterNames.prepareCommand, out returnBytes);
                 Logger.WriteInfo(this, "EndOfTransferDecoratorReadRefCurvePB DataTransferred status: " + opResult.ToString());
 
                 switch (opResult)

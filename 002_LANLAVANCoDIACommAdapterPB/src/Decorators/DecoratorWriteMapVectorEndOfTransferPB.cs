@@ -174,9 +174,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                 context.BreakAfterYield = true;
             }
             Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
-            // The reply is checked against the "dataTransferred" command, not "prepareCommand",
-            // which was used to send it.
-            analyzedErrorCode = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
+            analyzedErrorCode = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "prepareCommand", out responseData);
             
             Logger.WriteInfo(this, "DecoratorWriteMapVectorEndOfTransferPB DataTransferred status: " + analyzedErrorCode);
 

@@ -486,9 +486,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
 
             Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
-            // The response is validated under the "cfgReadWrite" name, though the request was sent
-            // as "transferCommand".
-            _status = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out _response);
+            _status = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out _response);
 
 
             Logger.WriteInfo(this, "DecoratorReadSMCurve ConfigReadData status: " + _status);

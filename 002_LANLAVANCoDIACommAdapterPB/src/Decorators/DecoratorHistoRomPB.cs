@@ -1,0 +1,17 @@
+using LANLAVAN.CoDIA.CommAdapter.Base.Decorators;
+
+namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
+{
+    /// <summary>
+    /// Reads the logged HistoROM curve (the property set's item id, version from versionTrendDataCurve)
+    /// the way an SM curve is read; the read ends with its own data-transferred request, so the
+    /// HistoROM end task has nothing left to send.
+    /// </summary>
+    public class DecoratorHistoRomPB : DecoratorReadSMCurvePB
+    {
+        public DecoratorHistoRomPB(ICaTaskBus task)
+            : base(task)
+        {
+        }
+    }
+}

@@ -12,24 +12,26 @@ namespace Example
     public sealed class Host
     {
         public readonly TextWriter Out;
-        public readonly StaticMainPort MainPort;
         public readonly Dataset Dataset;
         public readonly OnlineDeviceModelDatasetSession OnlineSession;
         public readonly OfflineDeviceModelDatasetSession OfflineSession;
         public readonly UpDownloadOfflineDeviceModelDatasetSession UpDownloadSession;
         public readonly CommAdapterPort CommAdapterPort;
         public readonly CommAdapterFunctionExecutionPort FunctionExecutionPort;
+        public readonly DeviceSimulation.SimulatedDevice Device = new DeviceSimulation.SimulatedDevice();
 
         public Host(TextWriter output)
         {
             Out = output;
-            MainPort = new StaticMainPort();
             Dataset = new Dataset();
             OnlineSession = new OnlineDeviceModelDatasetSession();
             OfflineSession = new OfflineDeviceModelDatasetSession();
             UpDownloadSession = new UpDownloadOfflineDeviceModelDatasetSession();
-            CommAdapterPort = new CommAdapterPort();
-            FunctionExecutionPort = new CommAdapterFunctionExecutionPort();
+            OnlineSession.InitializeDependencies();
+            OfflineSession.InitializeDependencies();
+            UpDownloadSession.InitializeDependencies();
+            CommAdapterPort = new CommAdapterPort { TransactionChannel = Device };
+            FunctionExecutionPort = new CommAdapterFunctionExecutionPort { TransactionChannel = Device };
         }
     }
 }

@@ -15,6 +15,7 @@ namespace Example
             new Dictionary<string, (string, string, Action<Host, string[]>)>
         {
             ["info"] = ("", "device type info from ConfigHelpers.cs and VersionInfo.cs", InfoCommands.Info),
+            ["ca"] = (CaCommands.Usage, "comm adapter jobs (C1-C9) on the simulated device's data", CaCommands.Run),
         };
 
         public static int Main(string[] args)

@@ -1,28 +1,7 @@
 // Stand-in for the host framework types that only the comm adapter (002) uses besides the sequence engine:
-// the PROFIBUS transaction error codes, design by contract, the port attributes and the service
-// interfaces the ports name.
+// the PROFIBUS transaction error codes, the port attributes and the service interfaces the ports name.
+// (CoDIAException and DbC, which 001 uses as well, are in Infrastructure.cs.)
 using System;
-
-namespace CoDIA.Infrastructure.Exceptions
-{
-    public class CoDIAException : Exception
-    {
-        public static readonly CoDIAException Success = new CoDIAException("Success");
-        public CoDIAException(string message) : base(message) { }
-    }
-}
-
-namespace CoDIA.Infrastructure.DesignByContract
-{
-    public static class DbC
-    {
-        /// <summary>A broken contract: the caller's state cannot be.</summary>
-        public static void Fail(object sender, string message)
-        {
-            throw new InvalidOperationException(sender.GetType().Name + ": " + message);
-        }
-    }
-}
 
 namespace CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode
 {

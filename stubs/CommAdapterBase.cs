@@ -218,8 +218,6 @@ namespace LANLAVAN.CoDIA.CommAdapter.Base.Ports
         /// <param name="staticPort">the host's port kind flag; nothing here depends on it</param>
         protected CommAdapterFunctionExecutionPortBase(bool staticPort) { }
 
-        public static readonly string[] Functions = { "DirectTransaction", "ErrorDoc", "EventList", "ReadHistoRom", "ReadHistoRomEvents", "Tanktrace" };
-
         public CaJob ExecuteFunction(string function, CaBinaryTransferRequestData request, CaBinaryTransferPropertySet propertySet)
         {
             return CaJob.Execute(request, TransactionChannel, job =>

@@ -17,7 +17,7 @@ namespace Example
     /// </summary>
     public static class CaCommands
     {
-        public const string Usage = "read-sm | read-params P1 P2 | read-ref | read-map | write-map v1 v2 ... | event-list | historom-curve | historom-events | direct BYTES | errordoc | tanktrace";
+        public const string Usage = "read-sm | read-params P1 P2 | read-ref | read-map | write-map v1 v2 ... | event-list | historom-curve | historom-events | direct BYTES | errordoc | tanktrace | device-status ERROR [BUSY]";
 
         // The item ids the host asks for; the device holds its blocks under them.
         public const byte ParameterItem = 1, SmCurveItem = 2, RefCurveItem = 3, MapVectorItem = 4, TanktraceItem = 5,
@@ -101,6 +101,12 @@ namespace Example
                 case "tanktrace":
                     job = host.FunctionExecutionPort.ExecuteFunction("Tanktrace", Request(), new CaBinaryTransferPropertySetTanktrace { ItemId = TanktraceItem });
                     break;
+                case "device-status":
+                    // the status the device answers every poll with (0: none), and how many polls after a prepare or close it answers busy
+                    host.Device.ErrorStatus = byte.Parse(rest[0]);
+                    host.Device.BusyStatusPolls = rest.Length > 1 ? int.Parse(rest[1]) : 0;
+                    o.WriteLine("device status: error " + host.Device.ErrorStatus + ", busy polls " + host.Device.BusyStatusPolls);
+                    return;
                 default:
                     o.WriteLine("usage: ca " + Usage);
                     return;

@@ -19,6 +19,7 @@ namespace Example
             ["disconnect"] = ("", "deactivation of the online services (Methods before going offline)", OnlineCommands.Disconnect),
             ["download"] = ("clone|restore [same]", "the download menu's items and the parameters the dataset choice brings", OnlineCommands.Download),
             ["upload"] = ("", "the upload menu's items and the parameters of the selected dataset", OnlineCommands.Upload),
+            ["ca"] = (CaCommands.Usage, "comm adapter jobs (C1-C9) on the simulated device's data", CaCommands.Run),
         };
 
         public static int Main(string[] args)

@@ -334,13 +334,13 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public ContainerMemberAttribute(string member, DataObjectDecoratorAttributeBase attribute) { Member = member; Attribute = attribute; }
     }
 
-    public enum DataSetLinkType { Service }
-    public enum DatasetIndex { UpDownloadDatasetParameter }
+    public enum DataSetLinkType { Service = 3 }
+    public enum DatasetIndex { UpDownloadDatasetParameter = 3 }
 
     /// <summary>Which upload/download datasets the parameter belongs to (a bit mask), and the parameter that selects the dataset.</summary>
     public class DatasetAffinityAttribute : DataObjectDecoratorAttributeBase
     {
-        public enum DatasetAffinityType { MandatoryMustBeWrittenInDownload = 0x100 }
+        public enum DatasetAffinityType { MandatoryMustBeWrittenInDownload = 3 }
         public int Affinity { get; }
         public string SelectorPath { get; }
         public DatasetAffinityAttribute(object upDownLoadClasses, string valueForEachAffinityGroup) { Affinity = ToInt(upDownLoadClasses); SelectorPath = valueForEachAffinityGroup; }

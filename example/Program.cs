@@ -15,6 +15,10 @@ namespace Example
             new Dictionary<string, (string, string, Action<Host, string[]>)>
         {
             ["info"] = ("", "device type info from ConfigHelpers.cs and VersionInfo.cs", InfoCommands.Info),
+            ["param"] = ("NAME", "a parameter of the online and offline dataset: label, type, value, default, range, unit, list, slot/index, user level, writable", ModelCommands.Param),
+            ["enum"] = ("TYPE", "an enumeration list: positions, codes, texts", ModelCommands.Enum),
+            ["menu"] = ("NAME", "a menu's items in order with their validity (roots OnlineDeviceMenu, OfflineDeviceMenu)", ModelCommands.Menu),
+            ["slots"] = ("", "the PROFIBUS channel slots and their modules", ModelCommands.Slots),
         };
 
         public static int Main(string[] args)

@@ -89,7 +89,10 @@ namespace Example
                 {
                     MenuListItem item = m.Items[i];
                     string what = item == null ? "(none)" : Kind(item) + " " + item.Reference;
-                    o.WriteLine($"  {i,3} {what,-70} {(m.IsItemValid(i) ? "valid" : "not valid")}{(m.IsItemPrintable(i) ? "" : ", not printable")}");
+                    DataObjectBase shown = m.ItemObject(i);
+                    if (shown != null) what += $" '{shown.Label}'";
+                    else if (item is ParameterMenuListItem || item is MenuMenuListItem) what += " (names nothing)";
+                    o.WriteLine($"  {i,3} {what,-90} {(m.IsItemValid(i) ? "valid" : "not valid")}{(m.IsItemPrintable(i) ? "" : ", not printable")}");
                 }
             }
             if (!found) o.WriteLine($"no menu '{args[0]}'");
@@ -104,13 +107,20 @@ namespace Example
             o.WriteLine($"GSD: Ident_Number 0x{gsd["Ident_Number"]:X4}, Max_Module {gsd["Max_Module"]}");
             foreach (ChannelSlot slot in bmcp.Containers.OfType<ChannelSlot>())
             {
-                ModuleData module = slot.Modules[slot.CurrentModule.Value];
-                var allowed = slot.AllowedModuleSelections.Value.Select(b => slot.Modules[b].Name);
-                o.WriteLine($"{slot.Name,-15} {slot.CurrentModule.Label,-17} module {slot.CurrentModule.Value}: {string.Format(module.Name, slot.ChannelIndexReplacement.Value)}"
-                    + $"  cfg {BitConverter.ToString(module.Config)}  allowed: {string.Join(" | ", allowed)}");
-                foreach (ChannelParameterData data in module.Parameters)
+                ModuleData module = slot.Modules.ElementAtOrDefault(slot.CurrentModule.Value);
+                var allowed = slot.AllowedModuleSelections.Value.Select(b => ModuleName(slot, b));
+                o.WriteLine($"{slot.Name,-15} {slot.CurrentModule.Label,-17} module {slot.CurrentModule.Value}: {ModuleName(slot, slot.CurrentModule.Value)}"
+                    + (module == null ? "" : $"  cfg {BitConverter.ToString(module.Config)}") + $"  allowed: {string.Join(" | ", allowed)}");
+                foreach (ChannelParameterData data in module?.Parameters ?? new ChannelParameterData[0])
                     o.WriteLine($"{"",18}{(data.Input ? "in " : "out")} {data.Path}");
             }
+        }
+
+        /// <summary>The name of a module of the slot's table, with the slot's channel number in it.</summary>
+        static string ModuleName(ChannelSlot slot, int position)
+        {
+            ModuleData module = slot.Modules.ElementAtOrDefault(position);
+            return module == null ? "(no module)" : string.Format(module.Name, slot.ChannelIndexReplacement.Value);
         }
 
         static IEnumerable<IEnumListItem> Items(DataObjectBase p)
@@ -138,6 +148,7 @@ namespace Example
         {
             if (value == null) return "-";
             if (value is byte[] bytes) return BitConverter.ToString(bytes);
+            if (value is double d) return Math.Abs(d) < 1e15 && d == Math.Floor(d) ? ((long)d).ToString(CultureInfo.InvariantCulture) : ((float)d).ToString(CultureInfo.InvariantCulture);
             return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
     }

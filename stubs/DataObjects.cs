@@ -323,6 +323,18 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public bool IsItemValid(int index) { return Items != null && _valid[index]; }
         public bool IsItemPrintable(int index) { return Items != null && _printable[index]; }
 
+        /// <summary>
+        /// The data object an item shows: a parameter item's parameter (a path, or a name in the
+        /// dataset's Parameters; "@X" names X) or a menu item's menu. Null for texts, images and
+        /// column breaks, and when nothing of that name exists.
+        /// </summary>
+        public DataObjectBase ItemObject(int index)
+        {
+            string name = ((Items[index] as ParameterMenuListItem)?.Parameter ?? (Items[index] as MenuMenuListItem)?.Menu)?.TrimStart('@');
+            if (string.IsNullOrEmpty(name) || Container == null) return null;
+            return (Container.FindDataObject(name) ?? Container.FindDataObject("Parameters." + name)) as DataObjectBase;
+        }
+
         public void SetItemValidity(int index, bool valid)
         {
             if (Items != null) _valid[index] = valid;

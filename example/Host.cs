@@ -1,5 +1,6 @@
 using System.IO;
 using ZenbeFen.Components.CoDIA.DeviceModel;
+using LANLAVAN.CoDIA.CommAdapter.PB.Ports;
 
 namespace Example
 {
@@ -15,6 +16,9 @@ namespace Example
         public readonly OnlineDeviceModelDatasetSession OnlineSession;
         public readonly OfflineDeviceModelDatasetSession OfflineSession;
         public readonly UpDownloadOfflineDeviceModelDatasetSession UpDownloadSession;
+        public readonly CommAdapterPort CommAdapterPort;
+        public readonly CommAdapterFunctionExecutionPort FunctionExecutionPort;
+        public readonly DeviceSimulation.SimulatedDevice Device = new DeviceSimulation.SimulatedDevice();
 
         public Host(TextWriter output)
         {
@@ -26,6 +30,8 @@ namespace Example
             OnlineSession.InitializeDependencies();
             OfflineSession.InitializeDependencies();
             UpDownloadSession.InitializeDependencies();
+            CommAdapterPort = new CommAdapterPort { TransactionChannel = Device };
+            FunctionExecutionPort = new CommAdapterFunctionExecutionPort { TransactionChannel = Device };
         }
     }
 }

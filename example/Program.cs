@@ -19,6 +19,7 @@ namespace Example
             ["enum"] = ("TYPE", "an enumeration list: positions, codes, texts", ModelCommands.Enum),
             ["menu"] = ("NAME", "a menu's items in order with their validity (roots OnlineDeviceMenu, OfflineDeviceMenu)", ModelCommands.Menu),
             ["slots"] = ("", "the PROFIBUS channel slots and their modules", ModelCommands.Slots),
+            ["ca"] = (CaCommands.Usage, "comm adapter jobs (C1-C9) on the simulated device's data", CaCommands.Run),
         };
 
         public static int Main(string[] args)

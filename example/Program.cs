@@ -19,6 +19,10 @@ namespace Example
             ["disconnect"] = ("", "deactivation of the online services (Methods before going offline)", OnlineCommands.Disconnect),
             ["download"] = ("clone|restore [same]", "the download menu's items and the parameters the dataset choice brings", OnlineCommands.Download),
             ["upload"] = ("", "the upload menu's items and the parameters of the selected dataset", OnlineCommands.Upload),
+            ["param"] = ("NAME", "a parameter of the online and offline dataset: label, type, value, default, range, unit, list, slot/index, user level, writable", ModelCommands.Param),
+            ["enum"] = ("TYPE", "an enumeration list: positions, codes, texts", ModelCommands.Enum),
+            ["menu"] = ("NAME", "a menu's items in order with their validity (roots OnlineDeviceMenu, OfflineDeviceMenu)", ModelCommands.Menu),
+            ["slots"] = ("", "the PROFIBUS channel slots and their modules", ModelCommands.Slots),
             ["ca"] = (CaCommands.Usage, "comm adapter jobs (C1-C9) on the simulated device's data", CaCommands.Run),
         };
 

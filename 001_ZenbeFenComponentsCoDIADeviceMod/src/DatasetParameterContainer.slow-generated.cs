@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantRangeAttribute( -3.4e+38f, 3.4e+38f),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
-                new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_PVUpperRangeValue_2_GlobalDep), new string[] { "STD_LockingState_1" }),
+                new DependencyAttribute(typeof(AOPA_PVUpperRangeValue_2_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "PVScaleUpperRange", "f4573c49-0f60-0081-99ba-bff6ea7ca9c2", "PV scale upper range", "no description available"),
                 new UserLevelAttribute(1, 2)
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantRangeAttribute( -3.4e+38f, 3.4e+38f),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
-                new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_SetPointValue_2_GlobalDep), new string[] { "STD_LockingState_1" }),
+                new DependencyAttribute(typeof(AOPA_SetPointValue_2_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "SetPointValue", "55cedafc-02c9-b898-b0ed-a9def6acad50", "Set point value", "no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "SetPointValue_AO_TT", "ef16536f-b908-ac9e-c0bb-cae7ea9aa255", "Shows the compensation value read from the external device", "no description available"),
                 new UserLevelAttribute(1, 2)
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantHelpLinkAttribute("AOPA_BatchRUP_2_1.html"),
                 new ConstantRangeAttribute( (UInt16)0x0, (UInt16)0xFFFF),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
-                new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_BatchRUP_2_GlobalDep), new string[] { "STD_LockingState_1" }),
+                new DependencyAttribute(typeof(AOPA_BatchRUP_2_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "BatchRecipeUnitProcedure", "eb3c3e6b-56f5-b27d-7ec3-c5c2cd76b3c8", "Batch Recipe Unit Procedure", "no description available"),
                 new UserLevelAttribute(1, 2)
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantHelpLinkAttribute("AOPA_IncreaseClose_2_1.html"),
                 new ConstantRangeAttribute( (byte)0, (byte)255),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
-                new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_IncreaseClose_2_GlobalDep), new string[] { "STD_LockingState_1" }),
+                new DependencyAttribute(typeof(AOPA_IncreaseClose_2_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "IncreaseClose", "55cec60f-df0e-a488-bacf-83f4fca8ad50", "Increase close", "no description available"),
                 new UserLevelAttribute(1, 2)
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantHelpLinkAttribute("AOPA_BatchPhase_2_1.html"),
                 new ConstantRangeAttribute( (UInt16)0x0, (UInt16)0xFFFF),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
-                new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_BatchPhase_2_GlobalDep), new string[] { "STD_LockingState_1" }),
+                new DependencyAttribute(typeof(AOPA_BatchPhase_2_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "BatchPhase", "84e3d9fb-ddf4-a389-a166-70817df34233", "Batch phase", "no description available"),
                 new UserLevelAttribute(1, 2)
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantRangeAttribute( -3.4e+38f, 3.4e+38f),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
-                new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_OutValue_2_GlobalDep), new string[] { "AOPA_TargetMode_2" }),
+                new DependencyAttribute(typeof(AOPA_OutValue_2_GlobalDep), new string[] { "AOPA_TargetMode_2" }),
                 new ConstantLabelAttribute("DeviceModelResources", "OutValue", "79d0ef1d-f27f-3b32-496a-5c4e7d115865", "Out value", "no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "OutValue_AO_TT", "a2cb1f0c-cecb-9596-91c2-3a6e4f455838", "Shows the external compensation value reported to the measuring device for further processing (writeable in Manual mode)", "no description available"),
                 new UserLevelAttribute(1)
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU8DefaultAttribute( (byte)0x1 ),
                 new ConstantEDDEnumeratedListAttribute(typeof(FailSafeMode_ENUM8)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_FailSafeType_2_GlobalDep), new string[] { "STD_LockingState_1" }),
+                new DependencyAttribute(typeof(AOPA_FailSafeType_2_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "FailSafeType", "82b5dbfc-eee8-8e8d-9fbe-ca06f3274223", "Fail-safe type", "no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "FailSafeType_AO_DO_TT", "cb075e5c-2ddd-a18d-91dc-f1e4c47065a0", "Select fail-safe behavior in the event of a failure (value with status ‘Bad’)", "no description available"),
@@ -278,7 +278,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantRangeAttribute( -3.4e+38f, 3.4e+38f),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
-                new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_PVLowerRangeValue_2_GlobalDep), new string[] { "STD_LockingState_1" }),
+                new DependencyAttribute(typeof(AOPA_PVLowerRangeValue_2_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "PVScaleLowerRange", "f4573c49-065f-0781-99ba-bff6ea73a8c9", "PV scale lower range", "no description available"),
                 new UserLevelAttribute(1, 2)
@@ -318,7 +318,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantRangeAttribute( (float)0, (float)999),
                 new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
-                new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_FailSafeTime_2_GlobalDep), new string[] { "STD_LockingState_1" }),
+                new DependencyAttribute(typeof(AOPA_FailSafeTime_2_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "FailSafeTime", "82b5dbfc-eee8-8e8d-9fbe-baf2f0274223", "Fail-safe time", "no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "FailSafeTime_TT", "87b7fe08-d8dd-a18d-91cc-dee1c4836a41", "Enter a delay until in the event of a failure (value with status ‘Bad’) the fail-safe behavior specified applies", "no description available"),
@@ -340,7 +340,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantU8DefaultAttribute( (byte)0x0 ),
                 new ConstantEDDEnumeratedListAttribute(typeof(EnableDisable_ENUM8)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_SimulateEnableEnum_2_GlobalDep), new string[] { "STD_LockingState_1" }),
+                new DependencyAttribute(typeof(AOPA_SimulateEnableEnum_2_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "SimulateEnabled", "d63f5f75-4b35-a57a-b1d7-b7f6e098b49b", "Simulate enabled", "no description available"),
                 new UserLevelAttribute(1, 2)
             };
@@ -360,7 +360,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 new ConstantHelpLinkAttribute(""),
                 new ConstantRangeAttribute( (byte)0, (byte)255),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
-                new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_SimulateEnabled_2_GlobalDep), new string[] { "STD_LockingState_1" }),
+                new DependencyAttribute(typeof(AOPA_SimulateEnabled_2_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "SimulateEnabled", "f3341efa-d908-b39c-b4cb-b6efc492b0b8", "Simulate enabled", "no description available"),
                 new UserLevelAttribute(1, 2)
             };

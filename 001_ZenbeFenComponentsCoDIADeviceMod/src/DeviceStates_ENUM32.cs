@@ -12,6 +12,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     public class DeviceStates_ENUM32 : IEDDEnumerationListProvider
     {
         /// <summary>
+        /// Lists the members of the nested enum in their declared order: position, code, and the
+        /// member name as key and fallback text.
+        /// </summary>
+        public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
+        {
+            System.Reflection.FieldInfo[] members = typeof(DeviceStates_ENUM32_List).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
+            global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] items = new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[members.Length];
+            for (int i = 0; i < members.Length; i++)
+                items[i] = new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(i, System.Convert.ToUInt32(members[i].GetValue(null)), new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", members[i].Name, "", members[i].Name, "no description available"));
+            return new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(items);
+        }
+
+        /// <summary>
         /// The underlying type is uint because every "come" code sets the top bit (0x80000000).
         /// That bit cannot be held as a constant of a signed int enum, so with int as the base type
         /// the values from 0x80000000 upward would not compile. The layout, as the members below

@@ -7,6 +7,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
         #region IEDDEnumerationListProvider Members
 
         /// <summary>
+        /// Lists the members of the nested enum in their declared order: position, code, and the
+        /// member name as key and fallback text.
+        /// </summary>
+        public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
+        {
+            System.Reflection.FieldInfo[] members = typeof(RemedyInformation_ENUM32_List).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
+            global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] items = new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[members.Length];
+            for (int i = 0; i < members.Length; i++)
+                items[i] = new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(i, System.Convert.ToUInt32(members[i].GetValue(null)), new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", members[i].Name, "", members[i].Name, "no description available"));
+            return new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(items);
+        }
+
+        /// <summary>
         /// Each value packs four fields into 32 bits. Bit 31 is set for the "come" edge and clear
         /// for the "go" edge. Bits 24 to 29 hold the category, with exactly one bit set: 0x01
         /// Failure, 0x02 Check, 0x04 Maintenance, 0x08 Out_of_specification, 0x10 Information and

@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// in their upper bits. The enum is nested in this class, which implements
     /// IEDDEnumerationListProvider.
     /// </summary>
-    public class DeviceStates_ENUM32 : IEDDEnumerationListProvider
+    public partial class DeviceStates_ENUM32 : IEDDEnumerationListProvider
     {
         /// <summary>
         /// Lists the members of the nested enum in their declared order: position, code, and the

@@ -15,6 +15,9 @@ namespace Example
             new Dictionary<string, (string, string, Action<Host, string[]>)>
         {
             ["info"] = ("", "device type info from ConfigHelpers.cs and VersionInfo.cs", InfoCommands.Info),
+            ["write"] = ("NAME VALUE", "writes a parameter: accepted, or refused by its write protection or rejected by its rule (the old value stays)", DependencyCommands.Write),
+            ["wizard"] = ("ChangeLoginCode|ChangeLoginCodeExpert [next|previous|cancel ...]", "the wizard's page, buttons and item validity after each press", DependencyCommands.Wizard),
+            ["diag"] = ("", "the diagnostic list items, their category views, the category images and pages", DependencyCommands.Diag),
         };
 
         public static int Main(string[] args)

@@ -4,8 +4,12 @@
 //
 // Contract: the host creates the class a DependencyAttribute names, sets DataObject and _arguments
 // (the resolved argument names; null where a name resolves to nothing), calls DoCalculate once and
-// again whenever an argument's value changes. A validation rule checks a candidate value of a data
-// object and returns null when it accepts it, else the reason.
+// again whenever an argument's value changes. A wizard rule (SequenceDependencyAttribute) is run the
+// same way, and again on each button press; after a press that changed the page it is run once
+// more, so that the new page's buttons are set up. A validation rule checks a candidate value of a
+// data object and returns null when it accepts it, else the reason. UserLevelRule and
+// CountDownloadParameterRule are the host's standard rules that the model names: they read host
+// state (the user, the dataset) and the whole dataset's attributes.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -54,6 +58,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         protected object[] _arguments;
         public object DataObject { get; private set; }
 
+        /// <summary>What the last run announced (CheckAttribute), for the host to show again.</summary>
+        public CalcInfo LastRun { get; private set; }
+
         public abstract void DoCalculate(CalcInfo calcInfo);
 
         /// <summary>The host's part: create the dependency, bind it, run it now and on each argument change.</summary>
@@ -69,12 +76,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         void Run()
         {
-            try { DoCalculate(new CalcInfo()); }
+            LastRun = new CalcInfo();
+            try { DoCalculate(LastRun); }
             catch (Exception e) { Log.Error(this, "dependency failed: " + e.Message); }
         }
     }
 
-    public enum EButtonType { next, jump, previous, Next, Abort, Previous }
+    /// <summary>The wizard buttons; each rule uses one spelling, and 'jump' is the Cancel press (back to the start).</summary>
+    public enum EButtonType { Next, Previous, Abort, next = Next, previous = Previous, jump = Abort }
 
     /// <summary>A wizard button press: which button, and whether the press starts.</summary>
     public class ButtonControl
@@ -100,9 +109,15 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public void Hide() { Visible = false; }
     }
 
-    /// <summary>The rule of a wizard menu: its pages, its buttons and the validity of its items.</summary>
+    /// <summary>
+    /// The rule of a wizard menu: its current page, its three buttons and the validity of the menu's
+    /// items. The host runs it on argument changes and on button presses (Press), and tells it about
+    /// the parameters written on its pages (Write).
+    /// </summary>
     public abstract class SequenceRule
     {
+        static readonly Dictionary<DataObjectBase, SequenceRule> attached = new Dictionary<DataObjectBase, SequenceRule>();
+
         protected object[] _arguments;
         protected CalcInfo calcInfo = new CalcInfo();
         protected SequenceButton Next = new SequenceButton();
@@ -110,6 +125,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         protected SequenceButton Abort = new SequenceButton();
         public object DataObject { get; private set; }
         protected int CurrentPage { get; private set; }
+
+        /// <summary>The page the wizard shows, and its buttons as the rule set them, for the host to show.</summary>
+        public int Page { get { return CurrentPage; } }
+        public SequenceButton NextButton { get { return Next; } }
+        public SequenceButton PreviousButton { get { return Previous; } }
+        public SequenceButton AbortButton { get { return Abort; } }
 
         public abstract void DoCalculate(object sender, IPublishingReasons reason, ButtonControl button);
         protected virtual void OnParameterWritten(IDataObjectBase parameter, EButtonType buttonType, bool success) { }
@@ -130,12 +151,35 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             (DataObject as EDDMenuDataObject)?.SetItemValidity(index, valid);
         }
 
+        /// <summary>The rule the host attached to a wizard menu, or null.</summary>
+        public static SequenceRule Of(DataObjectBase menu)
+        {
+            return menu != null && attached.TryGetValue(menu, out SequenceRule rule) ? rule : null;
+        }
+
+        /// <summary>A button press: the rule handles it, and sets up the buttons again when the page changed.</summary>
+        public void Press(EButtonType type)
+        {
+            int page = CurrentPage;
+            Run(new ButtonControl { Type = type, Start = true });
+            if (CurrentPage != page) Run(null);
+        }
+
+        /// <summary>A value entered on a wizard page: written as the host writes it, then reported to the rule.</summary>
+        public bool Write(DataObjectBase parameter, object value, EButtonType buttonType, out string rejectedBy)
+        {
+            bool success = parameter.Write(value, out rejectedBy);
+            OnParameterWritten(parameter, buttonType, success);
+            return success;
+        }
+
         internal static void Attach(Type type, DataObjectBase target, object[] arguments)
         {
             var rule = Activator.CreateInstance(type) as SequenceRule;
             if (rule == null) return;
             rule.DataObject = target;
             rule._arguments = arguments;
+            attached[target] = rule;
             rule.OnCurrentPageChanged(0, 0);
             foreach (var a in arguments.OfType<DataObjectBase>()) a.ValueChanged += _ => rule.Run(null);
             rule.Run(null);
@@ -144,7 +188,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         void Run(ButtonControl button)
         {
             calcInfo = new CalcInfo();
-            foreach (var a in _arguments) calcInfo.CheckArgument(a);
             try { DoCalculate(this, null, button); }
             catch (Exception e) { Log.Error(this, "sequence rule failed: " + e.Message); }
         }
@@ -154,14 +197,19 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 namespace CoDIA.Extension.Frameworks.DataObjects.Rules
 {
     using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
-    /// <summary>Checks a number against the object's range (its ConstantRange/DynamicRange or the range a dependency set).</summary>
+    /// <summary>
+    /// Checks a number against the object's range (its ConstantRange/DynamicRange or the range a
+    /// dependency set); the ConstraintAttribute's parameter is the tolerance at the bounds.
+    /// </summary>
     public abstract class MinMaxRule : IConstraintRule
     {
         public string Check(DataObjectBase dataObject, object candidate, double? parameter)
         {
             double v = Convert.ToDouble(candidate, CultureInfo.InvariantCulture);
-            if (dataObject.RangeMin.HasValue && v < dataObject.RangeMin.Value || dataObject.RangeMax.HasValue && v > dataObject.RangeMax.Value)
+            double delta = parameter ?? 0;
+            if (double.IsNaN(v) || dataObject.RangeMin.HasValue && v < dataObject.RangeMin.Value - delta || dataObject.RangeMax.HasValue && v > dataObject.RangeMax.Value + delta)
                 return string.Format(CultureInfo.InvariantCulture, "{0} is out of range {1} .. {2}", v, dataObject.RangeMin, dataObject.RangeMax);
             return null;
         }
@@ -171,6 +219,42 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Rules
     public class U8MinMaxRule : MinMaxRule { }
     public class U16MinMaxRule : MinMaxRule { }
     public class U32MinMaxRule : MinMaxRule { }
+
+    /// <summary>
+    /// LocalUserLevel: the rank of the user role the device reports (its position in the role list,
+    /// counted from 1), or, in an offline dataset, the level of the host's user.
+    /// </summary>
+    public class UserLevelRule : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var level = DataObject as DataObjectBase;
+            var deviceRole = (_arguments[0] as EDDEnumerated16DataObject)?.GetCurrentItem();
+            var hostUser = _arguments.Length > 1 ? _arguments[1] as DataObjectBase : null;
+            bool offline = _arguments.Length > 4 && _arguments[4] is DataObjectBase d && Convert.ToBoolean(d.BoxedValue, CultureInfo.InvariantCulture);
+            calcInfo.CheckArgument(_arguments[0]);
+            if (offline && hostUser != null) level.BoxedValue = hostUser.BoxedValue;
+            else if (deviceRole != null) level.BoxedValue = deviceRole.Index + 1;
+            calcInfo.CheckAttribute(level, "Value");
+        }
+    }
+
+    /// <summary>
+    /// CountDownloadParameter: how many parameters of the dataset belong to the selected download
+    /// dataset (0 Restore, 1 Clone), i.e. whose DatasetAffinity holds that dataset's bit (1, 2).
+    /// </summary>
+    public class CountDownloadParameterRule : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var count = DataObject as DataObjectBase;
+            var selection = _arguments[0] as DataObjectBase;
+            calcInfo.CheckArgument(selection);
+            int bit = 1 << Convert.ToInt32(selection.BoxedValue, CultureInfo.InvariantCulture);
+            count.BoxedValue = count.Container.AllDataObjects().Count(o => o.GetAttributes<DatasetAffinityAttribute>().Any(a => (a.Affinity & bit) != 0));
+            calcInfo.CheckAttribute(count, "Value");
+        }
+    }
 }
 
 namespace CoDIA.Extension.Frameworks.DataObjects.Constraints
@@ -178,14 +262,18 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Constraints
     using System.Text.RegularExpressions;
     using CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
-    /// <summary>Checks a text against the object's ConstantStringValidationRegex.</summary>
+    /// <summary>Checks a text against the object's ConstantStringValidationRegex and its string size.</summary>
     public class StringRegexValidationMatchRule : IConstraintRule
     {
         public string Check(DataObjectBase dataObject, object candidate, double? parameter)
         {
+            string text = (string)candidate ?? "";
+            var size = dataObject.GetAttribute<EDDStringSizeAttribute>();
+            if (size != null && text.Length > size.Size) return "'" + text + "' is longer than " + size.Size + " characters";
             var r = dataObject.GetAttribute<ConstantStringValidationRegexAttribute>();
-            return r == null || Regex.IsMatch((string)candidate ?? "", r.Regex) ? null : "'" + candidate + "' does not match " + r.Regex;
+            return r == null || Regex.IsMatch(text, r.Regex) ? null : "'" + text + "' does not match " + r.Regex;
         }
     }
 }

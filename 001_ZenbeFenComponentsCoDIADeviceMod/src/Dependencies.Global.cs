@@ -620,6 +620,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public class MIDHBTR_ConductivityActual_7_GlobalDep : ParameterGlobalDep { }
 	public class MIDHBTR_ConductivityActual_8_GlobalDep : ParameterGlobalDep { }
 	public class MIDHBTR_ElectronicTemperatureActual_1_GlobalDep : ParameterGlobalDep { }
+	public class MIDHBTR_ElectronicTemperatureActual_2_GlobalDep : ParameterGlobalDep { }
 	public class MIDHBTR_ElectronicTemperatureActual_3_GlobalDep : ParameterGlobalDep { }
 	public class MIDHBTR_ElectronicTemperatureActual_4_GlobalDep : ParameterGlobalDep { }
 	public class MIDHBTR_ElectronicTemperatureActual_5_GlobalDep : ParameterGlobalDep { }
@@ -658,6 +659,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	public class MIDHBTR_TemperatureActual_7_GlobalDep : ParameterGlobalDep { }
 	public class MIDHBTR_TemperatureActual_8_GlobalDep : ParameterGlobalDep { }
 	public class MIDHBTR_VolumeFlowActual_1_GlobalDep : ParameterGlobalDep { }
+	public class MIDHBTR_VolumeFlowActual_2_GlobalDep : ParameterGlobalDep { }
 	public class MIDHBTR_VolumeFlowActual_3_GlobalDep : ParameterGlobalDep { }
 	public class MIDHBTR_VolumeFlowActual_4_GlobalDep : ParameterGlobalDep { }
 	public class MIDHBTR_VolumeFlowActual_5_GlobalDep : ParameterGlobalDep { }

@@ -20,9 +20,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	/// IsWLANConnectionEstablished, the coating conditions), a software option must hold the bit of
 	/// the parameter's function (IsOptionECCEnabled, IsHistoROMTrendAvailable,
 	/// IsSwOptionHeartbeatVerification, IsOptionCoatingDetectionPossible).
-	/// On a parameter whose enumeration list is dynamic, the conditions choose the list, so only the
-	/// write protection, module flags and instance counts apply to it. Other arguments are checked
-	/// and change nothing.
+	/// Every other argument is a condition too; one that none of these tests covers leaves the
+	/// parameter visible. On a parameter whose enumeration list is dynamic the conditions choose the
+	/// list, so only the module flags and instance counts hide it.
 	/// </summary>
 	public class ParameterGlobalDep : AttributeDependency
 	{
@@ -41,7 +41,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			string myName = NameOf(me);
 			bool dynamicList = me.GetAttribute<DynamicEDDEnumeratedListAttribute>() != null;
 			bool? visible = null, writable = null;
-			object unitSource = null, selectedUnit = null;
+			object unitSource = null;
+			string selectedUnit = null;
 			int unitSources = 0;
 			Log.Debug(this, "Parameter: " + myName + " start Global Dependency");
 			foreach (object argument in _arguments)
@@ -51,45 +52,46 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					continue;
 				string name = NameOf(argument);
 				uint value = ValueOf(argument);
-				bool? open = null;
 				if (name == "STD_LockingState_1")
+				{
 					writable = (value & 0x100) != 0x100 && (value & 0x200) != 0x200;
-				else if (name.StartsWith("SU_") || name.StartsWith("TOT_Unit_") || name == "IC_TotUnit_1")
+					continue;
+				}
+				if (name.StartsWith("SU_") || name.StartsWith("TOT_Unit_") || name == "IC_TotUnit_1")
 				{
 					unitSource = argument;
 					unitSources++;
+					continue;
 				}
-				else if (name.EndsWith("_ActInstance"))
+				int selector = CurrentItemOf(argument) == null ? -1 : System.Array.IndexOf(selectorCodes, value);
+				if (selector >= 0)
+					selectedUnit = selectorUnits[selector];
+				// every other argument is a condition; one without a test here stays open
+				bool open = true;
+				if (name.EndsWith("_ActInstance"))
 					open = value >= InstanceOf(myName);
 				else if (argument is EDDU8DataObject && (name.Contains("Available") || name.Contains("_Is")))
 					open = value == 1;
 				else if (dynamicList)
-					continue;
+					open = true;
 				else if (name == "STD_SWOptionEnabledOverview_1")
 					open = (value & 512) == 512;
 				else if (name == "STD_SWOptionActiveOverview_1")
 				{
 					int family = System.Array.FindIndex(optionFamilies, f => myName.StartsWith(f));
-					if (family >= 0)
-						open = (value & optionBits[family]) == optionBits[family];
+					open = family < 0 || (value & optionBits[family]) == optionBits[family];
 				}
 				else if (name.StartsWith("MIDHBTR_ExternVerificationFlags_"))
 					open = (value & 16) == 16;
 				else if (CurrentItemOf(argument) != null)
-				{
 					open = System.Array.IndexOf(closedItems, value) < 0;
-					int selector = System.Array.IndexOf(selectorCodes, value);
-					if (selector >= 0)
-						selectedUnit = selectorUnits[selector];
-				}
-				if (open.HasValue)
-					visible = (visible ?? true) && open.Value;
+				visible = (visible ?? true) && open;
 			}
 			if (selectedUnit != null)
 			{
 				unitSource = null;
 				foreach (object argument in _arguments)
-					if (argument != null && NameOf(argument) == (string)selectedUnit)
+					if (argument != null && NameOf(argument) == selectedUnit)
 						unitSource = argument;
 			}
 			else if (unitSources > 1)

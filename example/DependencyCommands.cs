@@ -26,7 +26,7 @@ namespace Example
             if (p == null || p is DataObjectContainerBase) { host.Out.WriteLine($"no parameter '{args[0]}'"); return; }
             string old = p.ToString();
             if (!p.IsDeviceWritable)
-                host.Out.WriteLine($"refused: {p.Name} is write-protected now; value stays {old}");
+                host.Out.WriteLine($"refused: {p.Name} is read-only now; value stays {old}");
             else if (p.Write(args[1], out string rejectedBy))
                 host.Out.WriteLine($"accepted: {p.Name} = {p}{Text(p)} (was {old})");
             else

@@ -210,7 +210,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Rules
             double v = Convert.ToDouble(candidate, CultureInfo.InvariantCulture);
             double delta = parameter ?? 0;
             if (double.IsNaN(v) || dataObject.RangeMin.HasValue && v < dataObject.RangeMin.Value - delta || dataObject.RangeMax.HasValue && v > dataObject.RangeMax.Value + delta)
-                return string.Format(CultureInfo.InvariantCulture, "{0} is out of range {1} .. {2}", v, dataObject.RangeMin, dataObject.RangeMax);
+                return string.Format(CultureInfo.InvariantCulture, dataObject is EDDFloatDataObject ? "{0:G7} is out of range {1:G7} .. {2:G7}" : "{0} is out of range {1} .. {2}", v, dataObject.RangeMin, dataObject.RangeMax);
             return null;
         }
     }

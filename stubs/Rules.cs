@@ -116,7 +116,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     /// </summary>
     public abstract class SequenceRule
     {
-        static readonly Dictionary<DataObjectBase, SequenceRule> attached = new Dictionary<DataObjectBase, SequenceRule>();
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<DataObjectBase, SequenceRule> attached = new System.Runtime.CompilerServices.ConditionalWeakTable<DataObjectBase, SequenceRule>();
 
         protected object[] _arguments;
         protected CalcInfo calcInfo = new CalcInfo();
@@ -179,7 +179,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             if (rule == null) return;
             rule.DataObject = target;
             rule._arguments = arguments;
-            attached[target] = rule;
+            attached.AddOrUpdate(target, rule);
             rule.OnCurrentPageChanged(0, 0);
             foreach (var a in arguments.OfType<DataObjectBase>()) a.ValueChanged += _ => rule.Run(null);
             rule.Run(null);

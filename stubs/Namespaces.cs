@@ -911,3 +911,25 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Constraints.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.UUIDAttributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataBlocks { }
 namespace CoDIA.Extension.Frameworks.EDDDataTypes.Numeric.Array { }
+// The comm adapter's (002) imported namespaces that hold none of its stand-in types.
+namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules { }
+namespace CoDIA.Modularity.DeviceManagement { }
+namespace CoDIA.Services.Application.Diagnosis.ExceptionService { }
+namespace CoDIA.Services.Application.UserInteraction.FunctionExecutionService.CoDIA { }
+namespace CoDIA.Services.Application.UserInteraction.FunctionExecutionService.Enums { }
+namespace CoDIA.Services.Implementation.Application.UserInteraction.FunctionExecutionService { }
+namespace CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.BinaryTransactionData { }
+namespace CoDIA.Services.Implementation.ServiceData.Communication.BinaryConnection { }
+namespace CoDIA.Services.Implementation.ServiceData.Communication.TransactionManagement.BinaryTransaction { }
+namespace CoDIA.Services.Implementation.ServiceData.Communication.TransactionManagementService.BinaryTransactionData { }
+namespace CoDIA.Services.Implementation.ServiceData.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse { }
+namespace CoDIA.Services.Interfaces.ServiceData.Implementation { }
+namespace CoDIA.Services.Linking { }
+namespace CoDIA.Services.ServiceAccess { }
+namespace EHCoDIA.DataTypes.Interfaces.EHCoDIA_Namespaces { }
+namespace EHCoDIA.Services.Application.ServiceData.BinaryTransaction { }
+namespace EHCoDIA.Services.Application.ServiceData.BinaryTransactionManagementService.Enums { }
+namespace LANLAVAN.CoDIA.CommAdapter.Base.Environment.PC_SW.DEB { }
+namespace LANLAVAN.CoDIA.CommAdapter.Base.Exceptions { }
+namespace LANLAVAN.CoDIA.CommAdapter.Base.Parameters.GuiParameters { }
+namespace LANLAVAN.CoDIA.CommAdapter.Base.Parameters.ProcessParameters { }

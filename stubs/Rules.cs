@@ -240,8 +240,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Rules
     }
 
     /// <summary>
-    /// CountDownloadParameter: how many parameters of the dataset belong to the selected download
-    /// dataset (0 Restore, 1 Clone), i.e. whose DatasetAffinity holds that dataset's bit (1, 2).
+    /// CountDownloadParameter: how many parameters the selected download dataset writes: Restore (0,
+    /// "all parameters") every parameter with a DatasetAffinity, Clone (1) those whose affinity holds
+    /// the clone bit (2) or is mandatory in every download.
     /// </summary>
     public class CountDownloadParameterRule : AttributeDependency
     {
@@ -250,8 +251,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Rules
             var count = DataObject as DataObjectBase;
             var selection = _arguments[0] as DataObjectBase;
             calcInfo.CheckArgument(selection);
-            int bit = 1 << Convert.ToInt32(selection.BoxedValue, CultureInfo.InvariantCulture);
-            count.BoxedValue = count.Container.AllDataObjects().Count(o => o.GetAttributes<DatasetAffinityAttribute>().Any(a => (a.Affinity & bit) != 0));
+            bool clone = Convert.ToInt32(selection.BoxedValue, CultureInfo.InvariantCulture) == 1;
+            int groups = 2 | (int)DatasetAffinityAttribute.DatasetAffinityType.MandatoryMustBeWrittenInDownload;
+            count.BoxedValue = count.Container.AllDataObjects().Count(o => o.GetAttributes<DatasetAffinityAttribute>().Any(a => !clone || (a.Affinity & groups) != 0));
             calcInfo.CheckAttribute(count, "Value");
         }
     }

@@ -252,8 +252,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Rules
             var selection = _arguments[0] as DataObjectBase;
             calcInfo.CheckArgument(selection);
             bool clone = Convert.ToInt32(selection.BoxedValue, CultureInfo.InvariantCulture) == 1;
-            int groups = 2 | (int)DatasetAffinityAttribute.DatasetAffinityType.MandatoryMustBeWrittenInDownload;
-            count.BoxedValue = count.Container.AllDataObjects().Count(o => o.GetAttributes<DatasetAffinityAttribute>().Any(a => !clone || (a.Affinity & groups) != 0));
+            int mandatory = (int)DatasetAffinityAttribute.DatasetAffinityType.MandatoryMustBeWrittenInDownload;
+            count.BoxedValue = count.Container.AllDataObjects().Count(o => o.GetAttributes<DatasetAffinityAttribute>().Any(a => !clone || (a.Affinity & 2) != 0 || a.Affinity == mandatory));
             calcInfo.CheckAttribute(count, "Value");
         }
     }

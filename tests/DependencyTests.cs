@@ -13,7 +13,7 @@ namespace Tests
 
         public DependencyTests() { host = new Host(output); }
 
-        T Get<T>(string path) where T : class { return host.OnlineSession.FindDataObject(path) as T; }
+        T Get<T>(string path) where T : class { return DependencyCommands.Model(host).FindDataObject(path) as T; }
 
         /// <summary>What the host's read of a device value does: the value changes, the dependencies follow.</summary>
         void Read(string parameter, object value) { Get<DataObjectBase>("Parameters." + parameter).BoxedValue = value; }

@@ -19,6 +19,9 @@ namespace Example
             ["enum"] = ("TYPE", "an enumeration list: positions, codes, texts", ModelCommands.Enum),
             ["menu"] = ("NAME", "a menu's items in order with their validity (roots OnlineDeviceMenu, OfflineDeviceMenu)", ModelCommands.Menu),
             ["slots"] = ("", "the PROFIBUS channel slots and their modules", ModelCommands.Slots),
+            ["write"] = ("NAME VALUE", "writes a parameter: accepted, or refused by its write protection or rejected by its rule (the old value stays)", DependencyCommands.Write),
+            ["wizard"] = ("ChangeLoginCode|ChangeLoginCodeExpert [next|previous|cancel ...]", "the wizard's page, buttons and item validity after each press", DependencyCommands.Wizard),
+            ["diag"] = ("", "the diagnostic list items, their category views, the category images and pages", DependencyCommands.Diag),
             ["ca"] = (CaCommands.Usage, "comm adapter jobs (C1-C9) on the simulated device's data", CaCommands.Run),
         };
 

@@ -1,5 +1,8 @@
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using Example;
 using Xunit;
 
@@ -79,6 +82,28 @@ namespace Tests
             Assert.Equal(4, Count(text, "sequence StaticMainPort.Sequence_DeviceIdentification"));
             Assert.Equal(3, Count(text, "identification failed:"));
             Assert.Equal(2, Count(text, "[message] Device ident check failed"));
+        }
+
+        /// <summary>
+        /// D9: the dataset choice makes valid the download submenu of its dataset (the project's download
+        /// dependency), and the parameters whose dataset affinity holds the choice's bit are exactly that
+        /// submenu's items: 389 for clone, all 424 for a restore to the same device.
+        /// </summary>
+        [Theory]
+        [InlineData("download clone", "Download_Dataset_Clone", 0x02, 389)]
+        [InlineData("download restore same", "Download_Dataset_Restore", 0x01, 424)]
+        public void DownloadDatasetChoiceSelectsItsSubmenuAndItsParameters(string command, string submenu, int bit, int count)
+        {
+            var (host, text) = Run(command);
+            var session = host.UpDownloadSession;
+            var root = (EDDMenuDataObject)session.FindDataObject(Configuration_DeviceModelBasis.Parameters_Standard.DownloadMenu);
+            Assert.Equal(new[] { submenu }, Enumerable.Range(0, root.Items.Length).Where(root.IsItemValid).Select(i => root.Items[i].Reference));
+            var menu = (EDDMenuDataObject)session.FindDataObject(submenu);
+            var inDataset = session.Parameters.DataObjects.Where(p => (p.GetAttribute<DatasetAffinityAttribute>()?.Affinity & bit) > 0).Select(p => p.Name);
+            Assert.Equal(menu.Items.Select(i => i.Reference).OrderBy(n => n), inDataset.OrderBy(n => n));
+            Assert.Equal(count, menu.Items.Length);
+            Assert.Contains($"parameters whose dataset affinity holds 0x{bit:X2}: {count} of 424", text);
+            Assert.Contains("CountDownloadParameter: " + count, text);
         }
     }
 }

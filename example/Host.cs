@@ -19,6 +19,7 @@ namespace Example
         public readonly CommAdapterPort CommAdapterPort;
         public readonly CommAdapterFunctionExecutionPort FunctionExecutionPort;
         public readonly DeviceSimulation.SimulatedDevice Device = new DeviceSimulation.SimulatedDevice();
+        public readonly StaticMainPort MainPort = new StaticMainPort();
 
         public Host(TextWriter output)
         {
@@ -32,6 +33,7 @@ namespace Example
             UpDownloadSession.InitializeDependencies();
             CommAdapterPort = new CommAdapterPort { TransactionChannel = Device };
             FunctionExecutionPort = new CommAdapterFunctionExecutionPort { TransactionChannel = Device };
+            MainPort.Start(Dataset, new CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.RequiredServices { ["Messaging"] = new CoDIA.Services.Application.UserInteraction.MessagingService.MessagingServer(Out), ["Communication"] = Device });
         }
     }
 }

@@ -26,6 +26,7 @@ namespace Example
             ["write"] = ("NAME VALUE", "writes a parameter: accepted, or refused by its write protection or rejected by its rule (the old value stays)", DependencyCommands.Write),
             ["wizard"] = ("ChangeLoginCode|ChangeLoginCodeExpert [next|previous|cancel ...]", "the wizard's page, buttons and item validity after each press", DependencyCommands.Wizard),
             ["diag"] = ("", "the diagnostic list items, their category views, the category images and pages", DependencyCommands.Diag),
+            ["device"] = ("NAME VALUE", "the simulated device takes the value at the parameter's slot/index and the host reads it into the online model", DeviceCommand.Run),
             ["ca"] = (CaCommands.Usage, "comm adapter jobs (C1-C9) on the simulated device's data", CaCommands.Run),
         };
 

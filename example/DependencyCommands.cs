@@ -14,7 +14,7 @@ namespace Example
     public static class DependencyCommands
     {
         /// <summary>The online model the commands work on.</summary>
-        public static DataObjectContainerBase Model(Host host) { return host.OnlineSession; }
+        public static DataObjectContainerBase Model(Host host) { return host.MainPort.OnlineDeviceModel; }
 
         static readonly string[] Categories = { "Failure", "Check", "Out_Of_Specification", "Maintenance", "NotCategorized" };
 

@@ -15,8 +15,8 @@ namespace Tests
 
         T Get<T>(string path) where T : class { return DependencyCommands.Model(host).FindDataObject(path) as T; }
 
-        /// <summary>What the host's read of a device value does: the value changes, the dependencies follow.</summary>
-        void Read(string parameter, object value) { Get<DataObjectBase>("Parameters." + parameter).BoxedValue = value; }
+        /// <summary>The device holds a value and the host reads it in: the dependencies follow.</summary>
+        void Read(string parameter, object value) { Assert.Contains("read in: ", Run("device " + parameter + " " + value)); }
 
         string Run(string line)
         {
@@ -30,7 +30,7 @@ namespace Tests
         public void WriteTakesAValueThatPassesTheRule()
         {
             Assert.Contains("accepted: STD_AccessCode_1 = 1234 (was 0)", Run("write STD_AccessCode_1 1234"));
-            Assert.Equal((ushort)1234, Get<EDDU16DataObject>("Parameters.STD_AccessCode_1").Value);
+            Assert.Equal(1234, Get<EDDU16DataObject>("Parameters.STD_AccessCode_1").Value);
         }
 
         [Fact]
@@ -39,7 +39,7 @@ namespace Tests
             Assert.Contains("rejected by U16MinMaxRule: 12345 is out of range 0 .. 9999; STD_AccessCode_1 stays 0", Run("write STD_AccessCode_1 12345"));
             Assert.Contains("rejected by FloatMinMaxRule: -1 is out of range 0 .. 3.4E+38; MID_EPDFullAdjustValue_1 stays", Run("write MID_EPDFullAdjustValue_1 -1"));
             Assert.Contains("rejected by EDDEnumValidationRule: 7 is not in the enumeration; SU_VolumeFlow_1 stays 1353", Run("write SU_VolumeFlow_1 7"));
-            Assert.Equal((ushort)1353, Get<EDDEnumerated16DataObject>("Parameters.SU_VolumeFlow_1").Value);
+            Assert.Equal(1353, Get<EDDEnumerated16DataObject>("Parameters.SU_VolumeFlow_1").Value);
         }
 
         /// <summary>D6: write protection, unit and visibility of parameters follow their arguments.</summary>
@@ -49,22 +49,22 @@ namespace Tests
             var zeroPoint = Get<EDDFloatDataObject>("Parameters.MID_ZeroPoint_1");
             var electronicsMax = Get<EDDFloatDataObject>("Parameters.MID_ElecTempMax_1");
             var adjustValue = Get<EDDFloatDataObject>("Parameters.MID_EPDFullAdjustValue_1");
-            Read("STD_LockingState_1", (ushort)0x100);
-            Read("SU_Temperature_1", (ushort)1002);
-            Read("FLOW_MeasVarMonitoringSelector_1", (ushort)33004);
+            Read("STD_LockingState_1", 256);
+            Read("SU_Temperature_1", 1002);
+            Read("FLOW_MeasVarMonitoringSelector_1", 33004);
             Assert.False(zeroPoint.IsDeviceWritable);
             Assert.Equal("°F", electronicsMax.Unit.Text);
             Assert.False(adjustValue.IsVisible);
-            Read("FLOW_MeasVarMonitoringSelector_1", (ushort)33122);
+            Read("FLOW_MeasVarMonitoringSelector_1", 33122);
             Assert.True(adjustValue.IsVisible);
         }
 
         [Fact]
         public void LockedParameterRefusesAWriteThatItTakesWhenUnlocked()
         {
-            Read("STD_LockingState_1", (ushort)0x200);
+            Read("STD_LockingState_1", 512);
             Assert.Contains("refused: MID_ZeroPoint_1 is read-only now; value stays 0", Run("write MID_ZeroPoint_1 2.5"));
-            Read("STD_LockingState_1", (ushort)0);
+            Read("STD_LockingState_1", 0);
             Assert.Contains("accepted: MID_ZeroPoint_1 = 2.5", Run("write MID_ZeroPoint_1 2.5"));
         }
 
@@ -73,9 +73,9 @@ namespace Tests
         public void MenuDependencyRecomputesItemValidity()
         {
             var system = Get<EDDMenuDataObject>("Online_System_948238164_1074420664_1");
-            Read("MDI_ModuleAvailable_4", (byte)0);
+            Read("MDI_ModuleAvailable_4", 0);
             Assert.False(system.IsItemValid(0));
-            Read("MDI_ModuleAvailable_4", (byte)1);
+            Read("MDI_ModuleAvailable_4", 1);
             Assert.True(system.IsItemValid(0));
         }
 
@@ -83,7 +83,7 @@ namespace Tests
         [Fact]
         public void WizardShowsItsFirstPageButtonsAndItemValidity()
         {
-            Read("STD_ChangeLoginPasswordState_1", (ushort)5);
+            Read("STD_ChangeLoginPasswordState_1", 5);
             string text = Run("wizard ChangeLoginCode");
             Assert.Contains("(Online_ChangeLoginCode_984497734_1663073741_1_SequenceDep): page 0", text);
             Assert.Contains("button Next     shown  enabled  label 'Next' icon Next.gif", text);
@@ -94,7 +94,7 @@ namespace Tests
         [Fact]
         public void WizardPressesChangeThePageAndItsButtons()
         {
-            Read("STD_ChangeLoginPasswordState_1", (ushort)1);
+            Read("STD_ChangeLoginPasswordState_1", 1);
             string text = Run("wizard ChangeLoginCodeExpert next previous");
             Assert.Contains("press next:\n", text.Replace("\r", ""));
             Assert.Matches(@"press next:\s+.*: page 1\s+button Next +shown +enabled.*\s+button Previous shown +enabled", text);
@@ -106,8 +106,8 @@ namespace Tests
         [Fact]
         public void DiagShowsTheCategoryViewsImagesAndPagesOfTheDeviceEvents()
         {
-            Read("SPV_DiagListItem1Union_1", 0x81000031u);
-            Read("SPV_DiagItem1EventCategory_1", (byte)1);
+            Read("SPV_DiagListItem1Union_1", "0x81000031");
+            Read("SPV_DiagItem1EventCategory_1", 1);
             string text = Run("diag");
             Assert.Contains("item 1: category 1 'Failure (F)', code 0x81000031 'Failure_InputSignal_1_come'", text);
             Assert.Contains("Failure_DiagListItem1Union_Local_MI: remedy 'Failure_InputSignal_1_come'", text);
@@ -119,9 +119,9 @@ namespace Tests
         [Fact]
         public void ACategoryChangeMovesTheItemToTheOtherView()
         {
-            Read("SPV_DiagListItem2Union_1", 0x840003D0u);
-            Read("SPV_DiagItem2EventCategory_1", (byte)1);
-            Read("SPV_DiagItem2EventCategory_1", (byte)4);
+            Read("SPV_DiagListItem2Union_1", "0x840003D0");
+            Read("SPV_DiagItem2EventCategory_1", 1);
+            Read("SPV_DiagItem2EventCategory_1", 4);
             Assert.False(Get<EDDEnumerated32DataObject>("Parameters.Failure_DiagListItem2Union_Local").IsVisible);
             Assert.Equal(0x840003D0u, Get<EDDEnumerated32DataObject>("Parameters.Maintenance_DiagListItem2Union_Local").Value);
             Assert.Equal("FMCS_failure_gray.gif", Get<EDDImageDataObject>("FMCS_Failure_DiagnosticImage").ImagePath);

@@ -33,10 +33,10 @@ namespace Example
                 host.Out.WriteLine($"rejected by {rejectedBy}; {p.Name} stays {old}");
         }
 
-        /// <summary>wizard NAME [next|previous|cancel ...]: the wizard's page, buttons and item validity after each press.</summary>
+        /// <summary>wizard NAME [next|previous|cancel|PARAMETER=VALUE ...]: the wizard's page, buttons and item validity after each press; an entry on a page is written and reported to the wizard.</summary>
         public static void Wizard(Host host, string[] args)
         {
-            if (args.Length == 0) { host.Out.WriteLine("usage: wizard ChangeLoginCode|ChangeLoginCodeExpert [next|previous|cancel ...]"); return; }
+            if (args.Length == 0) { host.Out.WriteLine("usage: wizard ChangeLoginCode|ChangeLoginCodeExpert [next|previous|cancel|PARAMETER=VALUE ...]"); return; }
             var menu = Model(host).DataObjects.OfType<EDDMenuDataObject>()
                 .FirstOrDefault(m => m.Name.StartsWith("Online_" + args[0] + "_") && SequenceRule.Of(m) != null);
             if (menu == null) { host.Out.WriteLine($"no wizard '{args[0]}'"); return; }
@@ -44,6 +44,15 @@ namespace Example
             ShowWizard(host, menu, rule);
             foreach (string press in args.Skip(1))
             {
+                int eq = press.IndexOf('=');
+                if (eq > 0)
+                {
+                    var p = Model(host).FindDataObject("Parameters." + press.Substring(0, eq)) as DataObjectBase;
+                    if (p == null) { host.Out.WriteLine($"no parameter '{press.Substring(0, eq)}'"); return; }
+                    bool written = rule.Write(p, press.Substring(eq + 1), EButtonType.Next, out string rejectedBy);
+                    host.Out.WriteLine(written ? $"entered {p.Name} = {p}" : $"entry rejected by {rejectedBy}; {p.Name} stays {p}");
+                    continue;
+                }
                 EButtonType button;
                 switch (press.ToLowerInvariant())
                 {

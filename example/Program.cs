@@ -24,7 +24,7 @@ namespace Example
             ["menu"] = ("NAME", "a menu's items in order with their validity (roots OnlineDeviceMenu, OfflineDeviceMenu)", ModelCommands.Menu),
             ["slots"] = ("", "the PROFIBUS channel slots and their modules", ModelCommands.Slots),
             ["write"] = ("NAME VALUE", "writes a parameter: accepted, or refused by its write protection or rejected by its rule (the old value stays)", DependencyCommands.Write),
-            ["wizard"] = ("ChangeLoginCode|ChangeLoginCodeExpert [next|previous|cancel ...]", "the wizard's page, buttons and item validity after each press", DependencyCommands.Wizard),
+            ["wizard"] = ("ChangeLoginCode|ChangeLoginCodeExpert [next|previous|cancel|PARAMETER=VALUE ...]", "the wizard's page, buttons and item validity after each press or entry", DependencyCommands.Wizard),
             ["diag"] = ("", "the diagnostic list items, their category views, the category images and pages", DependencyCommands.Diag),
             ["device"] = ("NAME VALUE", "the simulated device takes the value at the parameter's slot/index and the host reads it into the online model", DeviceCommand.Run),
             ["ca"] = (CaCommands.Usage, "comm adapter jobs (C1-C9) on the simulated device's data", CaCommands.Run),

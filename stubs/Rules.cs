@@ -58,9 +58,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         protected object[] _arguments;
         public object DataObject { get; private set; }
 
-        /// <summary>What the last run announced (CheckAttribute), for the host to show again.</summary>
-        public CalcInfo LastRun { get; private set; }
-
         public abstract void DoCalculate(CalcInfo calcInfo);
 
         /// <summary>The host's part: create the dependency, bind it, run it now and on each argument change.</summary>
@@ -76,8 +73,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         void Run()
         {
-            LastRun = new CalcInfo();
-            try { DoCalculate(LastRun); }
+            try { DoCalculate(new CalcInfo()); }
             catch (Exception e) { Log.Error(this, "dependency failed: " + e.Message); }
         }
     }

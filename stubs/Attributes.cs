@@ -334,6 +334,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public ContainerMemberAttribute(string member, DataObjectDecoratorAttributeBase attribute) { Member = member; Attribute = attribute; }
     }
 
+    // These placeholders stand where their siblings give an affinity; 3 (both datasets) is what the
+    // download menus' item lists show for the parameters that carry them.
     public enum DataSetLinkType { Service = 3 }
     public enum DatasetIndex { UpDownloadDatasetParameter = 3 }
 

@@ -101,7 +101,7 @@ namespace Example
 
         static string Text(DataObjectBase p)
         {
-            EnumListItem item = (p as EDDEnumerated8DataObject)?.GetCurrentItem() ?? (p as EDDEnumerated16DataObject)?.GetCurrentItem() ?? (p as EDDEnumerated32DataObject)?.GetCurrentItem();
+            EnumListItem item = (p as IEnumeratedDataObject)?.GetCurrentItem();
             return item == null ? "" : $" '{item.Description}'";
         }
     }

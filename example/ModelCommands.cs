@@ -125,8 +125,7 @@ namespace Example
 
         static IEnumerable<IEnumListItem> Items(DataObjectBase p)
         {
-            return (IEnumerable<IEnumListItem>)((p as EDDEnumerated8DataObject)?.EnumList ?? (p as EDDEnumerated16DataObject)?.EnumList ?? (p as EDDEnumerated32DataObject)?.EnumList)
-                ?? (p as EDDBitEnumerated16DataObject)?.BitEnumList ?? (p as EDDBitEnumerated32DataObject)?.BitEnumList ?? Enumerable.Empty<IEnumListItem>();
+            return (IEnumerable<IEnumListItem>)(p as IEnumeratedDataObject)?.EnumList ?? (p as IBitEnumeratedDataObject)?.BitEnumList ?? Enumerable.Empty<IEnumListItem>();
         }
 
         /// <summary>The enumeration text of the value: its item, or the items of its set bits.</summary>
@@ -134,7 +133,7 @@ namespace Example
         {
             if (p.GetAttribute<ListProviderAttribute>() == null) return "";
             uint value = Convert.ToUInt32(p.BoxedValue, CultureInfo.InvariantCulture);
-            bool bits = p is EDDBitEnumerated16DataObject || p is EDDBitEnumerated32DataObject;
+            bool bits = p is IBitEnumeratedDataObject;
             var texts = Items(p).Where(i => bits ? (value & i.Code) != 0 : i.Code == value).Select(i => i.Description.ToString()).ToList();
             return texts.Count > 0 ? " (" + string.Join(", ", texts) + ")" : bits ? " (no bit set)" : " (not in the list)";
         }

@@ -69,7 +69,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public virtual string Path { get { return Container == null || Container.Path.Length == 0 ? Name : Container.Path + "." + Name; } }
         public virtual string Tag { get { return Path; } }
 
-        public bool IsDeviceReadable { get; set; } = true;
         public bool IsDeviceWritable { get; set; } = true;
         public bool IsVisible { get; set; } = true;
         public bool IsPrintable { get; set; } = true;
@@ -93,7 +92,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
             foreach (var a in Attributes)
             {
                 if (a is DefaultValueAttribute d) BoxedValue = d.DefaultValue;
-                else if (a is DeviceReadableWritableAttribute rw) { IsDeviceReadable = rw.Readable; IsDeviceWritable = rw.Writable; }
+                else if (a is DeviceReadableWritableAttribute rw) IsDeviceWritable = rw.Writable;
                 else if (a is RangeAttribute r) { RangeMin = r.Min; RangeMax = r.Max; }
                 else if (a is TextAttribute u && (a is ConstantUnitAttribute || a is DynamicUnitAttribute)) Unit = new LocalizedString(u.ResourceSet, u.Key, u.Id, u.Text);
                 else if (a is NotVisibleAttribute) IsVisible = false;
@@ -187,6 +186,19 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     }
 
     /// <summary>An enumeration's list: from the attribute's provider, unless a dependency gave another.</summary>
+    /// <summary>What the three enumerated data objects share: their list and the item of their value.</summary>
+    public interface IEnumeratedDataObject
+    {
+        EnumItemsList EnumList { get; }
+        EnumListItem GetCurrentItem();
+    }
+
+    /// <summary>What the two bit-enumerated data objects share: their list of bits.</summary>
+    public interface IBitEnumeratedDataObject
+    {
+        BitEnumItemsList BitEnumList { get; }
+    }
+
     internal static class EnumLists
     {
         internal static EnumItemsList Of(DataObjectBase o)
@@ -211,14 +223,14 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     public class EDDU16DataObject : CoDIA.Extension.Frameworks.DataObjects.U16DataObject { }
     public class EDDU32DataObject : CoDIA.Extension.Frameworks.DataObjects.U32DataObject { }
 
-    public class EDDEnumerated8DataObject : CoDIA.Extension.Frameworks.DataObjects.U8DataObject
+    public class EDDEnumerated8DataObject : CoDIA.Extension.Frameworks.DataObjects.U8DataObject, IEnumeratedDataObject
     {
         EnumItemsList _list;
         public EnumItemsList EnumList { get { return _list ?? (_list = EnumLists.Of(this)); } set { _list = value; } }
         public EnumListItem GetCurrentItem() { return EnumLists.Current(EnumList, Value); }
     }
 
-    public class EDDEnumerated16DataObject : CoDIA.Extension.Frameworks.DataObjects.U16DataObject
+    public class EDDEnumerated16DataObject : CoDIA.Extension.Frameworks.DataObjects.U16DataObject, IEnumeratedDataObject
     {
         EnumItemsList _list;
         public EnumItemsList EnumList { get { return _list ?? (_list = EnumLists.Of(this)); } set { _list = value; } }
@@ -232,20 +244,20 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         }
     }
 
-    public class EDDEnumerated32DataObject : CoDIA.Extension.Frameworks.DataObjects.U32DataObject
+    public class EDDEnumerated32DataObject : CoDIA.Extension.Frameworks.DataObjects.U32DataObject, IEnumeratedDataObject
     {
         EnumItemsList _list;
         public EnumItemsList EnumList { get { return _list ?? (_list = EnumLists.Of(this)); } set { _list = value; } }
         public EnumListItem GetCurrentItem() { return EnumLists.Current(EnumList, Value); }
     }
 
-    public class EDDBitEnumerated16DataObject : CoDIA.Extension.Frameworks.DataObjects.U16DataObject
+    public class EDDBitEnumerated16DataObject : CoDIA.Extension.Frameworks.DataObjects.U16DataObject, IBitEnumeratedDataObject
     {
         BitEnumItemsList _list;
         public BitEnumItemsList BitEnumList { get { return _list ?? (_list = EnumLists.BitsOf(this)); } set { _list = value; } }
     }
 
-    public class EDDBitEnumerated32DataObject : CoDIA.Extension.Frameworks.DataObjects.U32DataObject
+    public class EDDBitEnumerated32DataObject : CoDIA.Extension.Frameworks.DataObjects.U32DataObject, IBitEnumeratedDataObject
     {
         BitEnumItemsList _list;
         public BitEnumItemsList BitEnumList { get { return _list ?? (_list = EnumLists.BitsOf(this)); } set { _list = value; } }

@@ -2,16 +2,14 @@
 // design-by-contract checks, exceptions, the user-level enums of its services, and the few types
 // that the generated code names only in using directives.
 using System;
-using System.Collections.Generic;
 using System.IO;
 
 namespace CoDIA.Infrastructure.Logging
 {
-    /// <summary>The host's log; the stand-in keeps the entries and writes them to Output (none by default).</summary>
+    /// <summary>The host's log; the stand-in writes the entries to Output (none by default).</summary>
     public static class Log
     {
         public static TextWriter Output { get; set; } = TextWriter.Null;
-        public static List<string> Errors { get; } = new List<string>();
 
         public static void Debug(object sender, string message)
         {
@@ -20,7 +18,6 @@ namespace CoDIA.Infrastructure.Logging
 
         public static void Error(object sender, string message)
         {
-            Errors.Add(sender?.GetType().Name + ": " + message);
             Output.WriteLine("ERROR " + sender?.GetType().Name + ": " + message);
         }
     }

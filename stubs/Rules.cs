@@ -11,7 +11,6 @@
 // CountDownloadParameterRule are the host's standard rules that the model names: they read host
 // state (the user, the dataset) and the whole dataset's attributes.
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using CoDIA.Extension.EDDDataTypes.List;
@@ -34,11 +33,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         string Check(DataObjectBase dataObject, object candidate, double? parameter);
     }
 
-    /// <summary>What the host tells a calculation: whether its arguments are available, which attributes changed.</summary>
+    /// <summary>What the host tells a calculation: whether its arguments are available.</summary>
     public class CalcInfo
     {
         public bool available { get; private set; } = true;
-        public List<string> ChangedAttributes { get; } = new List<string>();
 
         /// <summary>Marks the calculation unavailable when an argument is missing.</summary>
         public void CheckArgument(object argument)
@@ -46,10 +44,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             if (argument == null) available = false;
         }
 
-        /// <summary>Tells the host that an attribute of the object may have changed, so that it shows it again.</summary>
+        /// <summary>
+        /// Tells the host that an attribute of the object may have changed, so that it shows it again.
+        /// The stand-in's views read the objects afresh on each command: nothing is kept to refresh.
+        /// </summary>
         public void CheckAttribute(object dataObject, string attributeName)
         {
-            ChangedAttributes.Add(((dataObject as DataObjectBase)?.Name ?? "?") + "." + attributeName);
         }
     }
 
@@ -285,7 +285,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies
     {
         public string Check(DataObjectBase dataObject, object candidate, double? parameter)
         {
-            EnumItemsList list = (dataObject as EDDEnumerated8DataObject)?.EnumList ?? (dataObject as EDDEnumerated16DataObject)?.EnumList ?? (dataObject as EDDEnumerated32DataObject)?.EnumList;
+            EnumItemsList list = (dataObject as IEnumeratedDataObject)?.EnumList;
             uint code = Convert.ToUInt32(candidate, CultureInfo.InvariantCulture);
             return list == null || list.Any(i => i.Code == code) ? null : code + " is not in the enumeration";
         }
@@ -296,7 +296,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies
     {
         public string Check(DataObjectBase dataObject, object candidate, double? parameter)
         {
-            BitEnumItemsList list = (dataObject as EDDBitEnumerated16DataObject)?.BitEnumList ?? (dataObject as EDDBitEnumerated32DataObject)?.BitEnumList;
+            BitEnumItemsList list = (dataObject as IBitEnumeratedDataObject)?.BitEnumList;
             uint bits = Convert.ToUInt32(candidate, CultureInfo.InvariantCulture);
             uint known = list == null ? uint.MaxValue : list.Aggregate(0u, (m, i) => m | i.Code);
             return (bits & ~known) == 0 ? null : string.Format("0x{0:X} has bits outside the bit enumeration", bits);

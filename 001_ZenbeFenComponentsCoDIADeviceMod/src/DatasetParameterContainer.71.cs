@@ -676,9 +676,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
 						new ConstantLabelAttribute(
 							"DeviceModelResources", 
-							"AssignLevelOfEventNoX_962", 
+							"AssignLevelOfEventNoX_862", 
 							"3c638965-4e24-e99c-da1d-127a33210539", 
-							"Assign behavior of diagnostic no. 962", 
+							"Assign behavior of diagnostic no. 862", 
 							"no description available"),
 
 						new ConstantHelpAttribute(

@@ -611,6 +611,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                 // the child sequence.
                 if (!context.ExecutionResult.IsSuccessful()) {
                     context.SetSequenceResult(new DeviceIdentificationFailedException(context.ExecutionResult.Result.ResponseCode));
+                    _lastIdentCheckFailed = true;
+                    context.ExecutionState = global::CoDIA.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+                    return;
                 }
             }
             if (!suspended && position <= 2) {

@@ -25,8 +25,8 @@ namespace LANLAVAN.CoDIA.CommAdapter.Base
     /// <summary>The host's transaction service as the adapter sees it: one write to, or read from, a named transaction of the device.</summary>
     public interface ICaTransactionChannel
     {
-        /// <returns>the DPV1 error code of the answer (0: accepted)</returns>
-        byte Write(string transaction, byte[] frame);
+        /// <returns>the DPV1 error code of the answer (0: accepted; <paramref name="reply"/> holds what the device answers, null for nothing)</returns>
+        byte Write(string transaction, byte[] frame, out byte[] reply);
 
         /// <returns>the DPV1 error code of the answer (0: <paramref name="data"/> holds the reply)</returns>
         byte Read(string transaction, out byte[] data);
@@ -305,8 +305,8 @@ namespace LANLAVAN.CoDIA.CommAdapter.Base.Decorators
         /// <summary>Writes <paramref name="frame"/> to (or, when null, reads from) the transaction; the answer becomes the context's ExecutionResult.</summary>
         protected void Transact(SequenceContext context, string transaction, byte[] frame)
         {
-            byte[] data = new byte[0];
-            byte code = frame != null ? ParentCaJob.TransactionChannel.Write(transaction, frame) : ParentCaJob.TransactionChannel.Read(transaction, out data);
+            byte[] data;
+            byte code = frame != null ? ParentCaJob.TransactionChannel.Write(transaction, frame, out data) : ParentCaJob.TransactionChannel.Read(transaction, out data);
             context.SetResponse(code == 0 ? null : (object)code, new CaTransactionResponse(transaction, code, data));
         }
 

@@ -66,12 +66,15 @@ namespace DeviceSimulation
         byte[] buffer;
         readonly Dictionary<string, (byte Code, byte[] Data)> replies = new Dictionary<string, (byte, byte[])>();
 
-        public byte Write(string transaction, byte[] frame)
+        public byte Write(string transaction, byte[] frame, out byte[] reply)
         {
             Transactions.Add("W " + transaction);
+            reply = null;
             switch (transaction)
             {
                 case "prepareCommand":
+                    // a prepare command is acknowledged with its header; the other writes answer nothing
+                    reply = new byte[] { frame[0], frame[1], frame[2] };
                     if (frame[2] == EndOfTransferId) { open = false; return 0; }
                     Prepare(frame);
                     return 0;

@@ -88,6 +88,7 @@ namespace Tests
             host.Device.Items[CaCommands.EventListItem] = Item(2, 0x01, 0xB9, 0, 0, 0x0E, 0x10, 0, 42, 0, 0, 0, 61);
             string text = Run("ca event-list");
             Assert.Contains("job result: Complete", text);
+            Assert.Equal(2, host.Device.Transactions.Count(t => t == "W dataTransferred"));
             Assert.Contains("event  441 at 01:00:00", text);
             Assert.Contains("event   42 at 00:01:01", text);
         }

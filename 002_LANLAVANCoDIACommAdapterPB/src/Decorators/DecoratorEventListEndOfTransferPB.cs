@@ -44,10 +44,9 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
         /// </summary>
         protected override void Actions()
         {
-            // Prepare completes the task at once. The end-of-transfer sequence is not started from
-            // here.
-            this.Result = CaResult.Complete;
-            this.Status = CaStatus.Completed;            
+            // Prepare starts the end-of-transfer sequence, which sets Result and Status when it
+            // finishes.
+            this.Sequence_EndOfTransfer();
         }
 
         /// <summary>

@@ -4,8 +4,8 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
 {
     /// <summary>
     /// Reads the event list block (the property set's item id, version from versionParameterRead) the
-    /// way an SM curve is read; the read ends with its own data-transferred request, so the event list
-    /// end task has nothing left to send.
+    /// way an SM curve is read; the read ends with its own data-transferred request, and the event list
+    /// end task then sends the end-of-transfer one.
     /// </summary>
     public class DecoratorEventListPB : DecoratorReadSMCurvePB
     {

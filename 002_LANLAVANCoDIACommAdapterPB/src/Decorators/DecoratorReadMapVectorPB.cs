@@ -218,9 +218,9 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
             ProgressChange(3, "Prepare finished RMV2");
-            // Only an explicit Error result is rejected here. The reply is then read at fixed
+            // An explicit Error result or a missing reply is rejected here. The reply is then read at fixed
             // positions: status at byte 3, units at bytes 4-7 and the sample data type at byte 8.
-            if (commResult == CaResult.Error)
+            if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.Error);
@@ -578,7 +578,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                             // A successful reply must carry at least one byte, because the payload
                             // is copied starting after the first byte. An empty reply ends the
                             // read as an error and moves progress to 77.
-                            if (response.Length < 1)
+                            if (response == null || response.Length < 1)
                             {
                                 Execute(SMCurveStateResult.Error);
                                 ProgressChange(77, "ReadData");
@@ -593,9 +593,15 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                                 defaultFrameSize = (int)CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, ((CaBinaryTransferRequestData)BinaryTransferRequestDataRead).Arguments, "defaultFrameSize");
                                 dataLeft = ((CaCurve)((CaBinaryTransferResultDataRead)ResponseData).Curve).RawData.Length - _readDataDeviceOffset;
                                 newReadDataLength = (int)(defaultFrameSize > dataLeft ? dataLeft : defaultFrameSize);
-                                resultOfReadData = new Byte[newReadDataLength];
                                 // The payload starts at index 1, so the reply must hold at least
-                                // newReadDataLength + 1 bytes. Otherwise Array.Copy throws.
+                                // newReadDataLength + 1 bytes. Otherwise the read ends as an error.
+                                if (response.Length < newReadDataLength + 1)
+                                {
+                                    Execute(SMCurveStateResult.Error);
+                                    ProgressChange(77, "ReadData");
+                                    break;
+                                }
+                                resultOfReadData = new Byte[newReadDataLength];
                                 Array.Copy(response, 1, resultOfReadData, 0, newReadDataLength);
                                 WriteDataLogFromReadData(resultOfReadData, newReadDataLength, _readDataDeviceOffset);
                                 ((CaCurve)((CaCurveXY)((CaBinaryTransferResultDataRead)ResponseData).Curve)).SetRawData(readDataDeviceOffset, resultOfReadData);

@@ -67,8 +67,8 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
 			#region user code - Sequence_EndOfTransfer pre-declarations
 
 			byte[] command;
-			ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1 opResult;
-			byte[] returnBytes;
+			ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1 opResult = default(ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1);
+			byte[] returnBytes = null;
 			    
             #endregion
 
@@ -112,6 +112,10 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
 
 				ExecuteTransactionsRequest(context, command, ParameterNames.prepareCommand);
 				#endregion
+				// Save a localstack object
+				context.PushObject(command);
+				context.PushObject(returnBytes);
+				context.PushObject(opResult);
 				context.Yield();
 
 				// If a response is already there, this jumps to Execute and leaves the sequence
@@ -171,10 +175,6 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
 				context.BreakAfterExecute = true;
 				return;
 				
-				// Save a localstack object
-				context.PushObject(command);
-				context.PushObject(returnBytes);
-				context.PushObject(opResult);
 			}
 
 			Execute: ;

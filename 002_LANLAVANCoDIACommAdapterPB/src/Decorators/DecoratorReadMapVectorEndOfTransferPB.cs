@@ -66,8 +66,8 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
 			#region user code - Sequence_EndOfTransfer pre-declarations
 
 			byte[] command;
-			ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1 opResult;
-			byte[] returnBytes;		
+			ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1 opResult = default(ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1);
+			byte[] returnBytes = null;		
                 
 			#endregion
 
@@ -111,6 +111,10 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                 command[5] = CaArguments.GetCommand(ResponseData, Arguments, ParameterNames.defaultFrameSize);
 				ExecuteTransactionsRequest(context, command, ParameterNames.prepareCommand);
 				#endregion
+				// Save a localstack object
+				context.PushObject(command);
+				context.PushObject(returnBytes);
+				context.PushObject(opResult);
 				context.Yield();
 
 				// If a response is already there, this jumps to Execute and leaves the sequence
@@ -170,10 +174,6 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
 				context.BreakAfterExecute = true;
 				return;
 				
-				// Save a localstack object
-				context.PushObject(command);
-				context.PushObject(returnBytes);
-				context.PushObject(opResult);
 			}
 
 			Execute: ;

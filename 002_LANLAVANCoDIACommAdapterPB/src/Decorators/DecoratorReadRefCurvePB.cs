@@ -380,7 +380,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                 case ErrorCode1.NoError /*0x00*/:
                     // An empty frame ends the read with an error and sets progress straight to its
                     // end value.
-                    if (responseData.Length < 1)
+                    if (responseData == null || responseData.Length < 1)
                     {
                         Execute(SMCurveStateResult.Error);
                         ProgressChange(77, "ReadData");
@@ -393,6 +393,12 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                         // last frame may be shorter than the frame size; the device data starts at
                         // byte 1 of the response.
                         int length = frameSize > remaining ? remaining : frameSize;
+                        if (responseData.Length < length + 1)
+                        {
+                            Execute(SMCurveStateResult.Error);
+                            ProgressChange(77, "ReadData");
+                            break;
+                        }
                         byte[] data = new byte[length];
                         Array.Copy(responseData, 1, data, 0, length);
                         WriteDataLogFromReadData(data, length, internalReadDataOffset);

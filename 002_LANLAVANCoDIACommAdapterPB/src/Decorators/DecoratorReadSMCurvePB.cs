@@ -624,7 +624,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                 case AnalyzedErrorCode.ERROR_OK:
                     // An empty OK response carries no frame, so it ends the read as an error and
                     // sets progress to the end of the ReadData band.
-                    if(responseData.Length < 1)
+                    if(responseData == null || responseData.Length < 1)
                     {
                         Execute(SMCurveStateResult.Error);
                         ProgressChange( 77, "ReadData");
@@ -640,10 +640,16 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                         // Example: RawData.Length 300, offset 256, frameSize 64 gives
                         // remainingLength 44 and copyLength 44.
                         copyLength = (frameSize > remainingLength) ? remainingLength : frameSize;
-                        frameData = new byte[copyLength];
                         // The payload starts at responseData[1], so byte 0 of the response is
-                        // skipped. The response must hold at least copyLength + 1 bytes or
-                        // Array.Copy throws.
+                        // skipped. The response must hold at least copyLength + 1 bytes, or the
+                        // read ends as an error.
+                        if (responseData.Length < copyLength + 1)
+                        {
+                            Execute(SMCurveStateResult.Error);
+                            ProgressChange( 77, "ReadData");
+                            break;
+                        }
+                        frameData = new byte[copyLength];
                         Array.Copy(responseData, 1, frameData, 0, copyLength);
         
                         WriteDataLogFromReadData(frameData, copyLength, _readDataDeviceOffset);

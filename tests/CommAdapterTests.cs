@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Jobs C1-C9 through the start's 'ca' commands, on data each test gives the simulated device.</summary>
+    /// <summary>The comm adapter's jobs through the start's 'ca' commands, on data each test gives the simulated device.</summary>
     public class CommAdapterTests
     {
         readonly StringWriter output = new StringWriter();
@@ -25,7 +25,7 @@ namespace Tests
 
         static SimulatedDevice.TransferItem Item(ushort points, params byte[] data) => new SimulatedDevice.TransferItem { Data = data, Points = points };
 
-        /// <summary>C1: the SM curve's header and samples come from the device.</summary>
+        /// <summary>The SM curve's header and samples come from the device.</summary>
         [Fact]
         public void ReadSmCurveShowsTheDevicesCurve()
         {
@@ -37,7 +37,7 @@ namespace Tests
             Assert.Contains("3 points, x 0..2 (unit 1010), y unit 0: 7 300 65535", text);
         }
 
-        /// <summary>C2: the parameter read goes through the SM path (item 1); with no names nothing is read.</summary>
+        /// <summary>The parameter read goes through the SM path (item 1); with no names nothing is read.</summary>
         [Fact]
         public void ReadParamsReadsTheParameterBlockOnlyForNames()
         {
@@ -48,7 +48,7 @@ namespace Tests
             Assert.DoesNotContain("R transferCommand", host.Device.Transactions);
         }
 
-        /// <summary>C3: the reference curve comes from the device.</summary>
+        /// <summary>The reference curve comes from the device.</summary>
         [Fact]
         public void ReadRefShowsTheReferenceCurve()
         {
@@ -58,7 +58,7 @@ namespace Tests
             Assert.Contains(": 9 10", text);
         }
 
-        /// <summary>C4: the map vector is read in frames and shown as points.</summary>
+        /// <summary>The map vector is read in frames and shown as points.</summary>
         [Fact]
         public void ReadMapShowsTheMapVector()
         {
@@ -69,7 +69,7 @@ namespace Tests
             Assert.Contains("map vector: (0;0) (1;1.5) (2;3) (3;4.5) (4;6) (5;7.5)", Run("ca read-map"));
         }
 
-        /// <summary>C5: a written map vector reads back equal; in a device that counts X in mm the written X values are converted from metres.</summary>
+        /// <summary>A written map vector reads back equal; in a device that counts X in mm the written X values are converted from metres.</summary>
         [Fact]
         public void WriteMapReadsBackAndConvertsToTheDevicesUnit()
         {
@@ -81,7 +81,7 @@ namespace Tests
             Assert.Contains("map vector: (0;0.5) (1000;7) (2000;-2)", Run("ca write-map 0.5 7 -2 ; ca read-map"));
         }
 
-        /// <summary>C6: the event list's records come from the device.</summary>
+        /// <summary>The event list's records come from the device.</summary>
         [Fact]
         public void EventListShowsTheDevicesEvents()
         {
@@ -93,7 +93,7 @@ namespace Tests
             Assert.Contains("event   42 at 00:01:01", text);
         }
 
-        /// <summary>C7: the HistoROM curve and the HistoROM events come from the device.</summary>
+        /// <summary>The HistoROM curve and the HistoROM events come from the device.</summary>
         [Fact]
         public void HistoRomShowsTheLoggedCurveAndEvents()
         {
@@ -104,7 +104,7 @@ namespace Tests
             Assert.Contains("event    5 at 00:00:02", text);
         }
 
-        /// <summary>C8: a direct transaction writes and reads a parameter; error doc and tanktrace come from the device.</summary>
+        /// <summary>A direct transaction writes and reads a parameter; error doc and tanktrace come from the device.</summary>
         [Fact]
         public void DirectErrorDocAndTanktraceAnswerFromTheDevice()
         {
@@ -119,7 +119,7 @@ namespace Tests
             Assert.Contains(": 77", text);
         }
 
-        /// <summary>C9: the port's job factory refuses a property set type it has no end task for.</summary>
+        /// <summary>The port's job factory refuses a property set type it has no end task for.</summary>
         [Fact]
         public void UnknownPropertySetTypeEndsTheJobWithTheFactorysError()
         {

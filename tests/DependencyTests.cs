@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Jobs D5-D8 and D12: validation rules, dependencies, wizards and diagnostics on the online model.</summary>
+    /// <summary>Validation rules, dependencies, wizards and diagnostics on the online model.</summary>
     public class DependencyTests
     {
         readonly StringWriter output = new StringWriter();
@@ -25,7 +25,7 @@ namespace Tests
             return output.ToString();
         }
 
-        /// <summary>D5: a value that passes the parameter's rule is taken.</summary>
+        /// <summary>A value that passes the parameter's rule is taken.</summary>
         [Fact]
         public void WriteTakesAValueThatPassesTheRule()
         {
@@ -42,7 +42,7 @@ namespace Tests
             Assert.Equal(1353, Get<EDDEnumerated16DataObject>("Parameters.SU_VolumeFlow_1").Value);
         }
 
-        /// <summary>D6: write protection, unit and visibility of parameters follow their arguments.</summary>
+        /// <summary>Write protection, unit and visibility of parameters follow their arguments.</summary>
         [Fact]
         public void ParameterDependenciesRecomputeWriteProtectionUnitAndVisibility()
         {
@@ -68,7 +68,7 @@ namespace Tests
             Assert.Contains("accepted: MID_ZeroPoint_1 = 2.5", Run("write MID_ZeroPoint_1 2.5"));
         }
 
-        /// <summary>D7: a menu's item validity follows its dependency's argument.</summary>
+        /// <summary>A menu's item validity follows its dependency's argument.</summary>
         [Fact]
         public void MenuDependencyRecomputesItemValidity()
         {
@@ -79,7 +79,7 @@ namespace Tests
             Assert.True(system.IsItemValid(0));
         }
 
-        /// <summary>D8: the wizard's first page, its buttons and item validity come from its SequenceDep.</summary>
+        /// <summary>The wizard's first page, its buttons and item validity come from its SequenceDep.</summary>
         [Fact]
         public void WizardShowsItsFirstPageButtonsAndItemValidity()
         {
@@ -102,7 +102,7 @@ namespace Tests
             Assert.Contains("item 1 invalid", text);
         }
 
-        /// <summary>D12: the diagnostic views, images and pages follow the event categories the device holds.</summary>
+        /// <summary>The diagnostic views, images and pages follow the event categories the device holds.</summary>
         [Fact]
         public void DiagShowsTheCategoryViewsImagesAndPagesOfTheDeviceEvents()
         {

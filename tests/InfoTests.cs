@@ -6,7 +6,7 @@ namespace Tests
 {
     public class InfoTests
     {
-        /// <summary>D1: the device type info comes from ConfigHelpers.cs and VersionInfo.cs through the start.</summary>
+        /// <summary>The device type info comes from ConfigHelpers.cs and VersionInfo.cs through the start.</summary>
         [Fact]
         public void InfoPrintsTheDeviceTypeInfo()
         {

@@ -18,7 +18,7 @@ namespace Tests
             return output.ToString();
         }
 
-        /// <summary>D2: a parameter's attributes, in the online and in the offline dataset.</summary>
+        /// <summary>A parameter's attributes, in the online and in the offline dataset.</summary>
         [Fact]
         public void ParamShowsTheTargetModeInBothDatasets()
         {
@@ -34,7 +34,7 @@ namespace Tests
             }
         }
 
-        /// <summary>D3: positions, codes and texts come from the list's GetList().</summary>
+        /// <summary>Positions, codes and texts come from the list's GetList().</summary>
         [Fact]
         public void EnumListsPositionsCodesAndTexts()
         {
@@ -44,7 +44,7 @@ namespace Tests
             Assert.Contains("     1        576  Asynchronous", text);
         }
 
-        /// <summary>D4: the root menus show their item list's entries in order, each valid.</summary>
+        /// <summary>The root menus show their item list's entries in order, each valid.</summary>
         [Fact]
         public void MenuShowsTheRootItemsInOrder()
         {
@@ -58,7 +58,7 @@ namespace Tests
             }
         }
 
-        /// <summary>D13: the thirteen channel slots with the modules of their defaults.</summary>
+        /// <summary>The thirteen channel slots with the modules of their defaults.</summary>
         [Fact]
         public void SlotsShowsThirteenChannelsAndTheirModules()
         {

@@ -20,7 +20,7 @@ namespace Tests
 
         static int Count(string text, string what) { return Regex.Matches(text, Regex.Escape(what)).Count; }
 
-        /// <summary>D10: the simulated device holds the expected identity; the port identifies it and runs the steps after going online.</summary>
+        /// <summary>The simulated device holds the expected identity; the port identifies it and runs the steps after going online.</summary>
         [Fact]
         public void ConnectIdentifiesTheDeviceAndGoesOnline()
         {
@@ -32,7 +32,7 @@ namespace Tests
             Assert.True(host.MainPort.IsOnline);
         }
 
-        /// <summary>D11: going offline deactivates the online services, which run Methods before going offline.</summary>
+        /// <summary>Going offline deactivates the online services, which run Methods before going offline.</summary>
         [Fact]
         public void DisconnectRunsTheStepsBeforeGoingOffline()
         {
@@ -44,7 +44,7 @@ namespace Tests
             Assert.False(host.MainPort.IsOnline);
         }
 
-        /// <summary>D10: a wrong device name fails with the project's message, and nothing runs after going online.</summary>
+        /// <summary>A wrong device name fails with the project's message, and nothing runs after going online.</summary>
         [Fact]
         public void WrongDeviceNameFailsWithTheMessage()
         {
@@ -85,7 +85,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// D9: the dataset choice makes valid the download submenu of its dataset (the project's download
+        /// The dataset choice makes valid the download submenu of its dataset (the project's download
         /// dependency), and the parameters whose dataset affinity holds the choice's bit are exactly that
         /// submenu's items: 389 for clone, all 424 for a restore to the same device.
         /// </summary>

@@ -10,7 +10,7 @@ using LANLAVAN.CoDIA.CommAdapter.Base;
 namespace Example
 {
     /// <summary>
-    /// Jobs C1-C9: the host's requests to the comm adapter's ports (curves, parameters and the map vector
+    /// The host's requests to the comm adapter's ports (curves, parameters and the map vector
     /// through CommAdapterPort, the other transfers as functions of CommAdapterFunctionExecutionPort). The
     /// adapter's job factory builds each job; the simulated device answers from the blocks it holds (the
     /// default data set below, unless its caller gave it others).

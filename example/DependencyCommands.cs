@@ -8,7 +8,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace Example
 {
     /// <summary>
-    /// Jobs D5 (write with validation), D8 (the login-code wizards) and D12 (diagnostics), on the
+    /// The write with validation, the login-code wizards and the diagnostics, on the
     /// online model: what the project's rules and dependencies compute from the values it holds.
     /// </summary>
     public static class DependencyCommands

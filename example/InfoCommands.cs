@@ -1,6 +1,6 @@
 namespace Example
 {
-    /// <summary>Job D1: the device type info that ConfigHelpers.cs and VersionInfo.cs compute.</summary>
+    /// <summary>The device type info that ConfigHelpers.cs and VersionInfo.cs compute.</summary>
     public static class InfoCommands
     {
         public static void Info(Host host, string[] args)

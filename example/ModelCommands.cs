@@ -14,7 +14,7 @@ using ZenbeFen.Components.CoDIA.DeviceModel;
 namespace Example
 {
     /// <summary>
-    /// Jobs D2, D3, D4 and D13: a parameter of the online and the offline dataset, an enumeration
+    /// A parameter of the online and the offline dataset, an enumeration
     /// list, a menu's items, and the PROFIBUS channel slots, all read from the device model's objects.
     /// </summary>
     public static class ModelCommands
@@ -26,7 +26,7 @@ namespace Example
             yield return ("offline", host.Dataset.OfflineDataset);
         }
 
-        /// <summary>D2: label, type, value, default, range, unit, enumeration, slot/index, user level, writable.</summary>
+        /// <summary>Label, type, value, default, range, unit, enumeration, slot/index, user level, writable.</summary>
         public static void Param(Host host, string[] args)
         {
             var o = host.Out;
@@ -58,7 +58,7 @@ namespace Example
             }
         }
 
-        /// <summary>D3: positions, codes and texts of an enumeration or bit enumeration list.</summary>
+        /// <summary>Positions, codes and texts of an enumeration or bit enumeration list.</summary>
         public static void Enum(Host host, string[] args)
         {
             var o = host.Out;
@@ -73,7 +73,7 @@ namespace Example
                 o.WriteLine($"  {i.Index,4} {i.Code,10}  {i.Description}");
         }
 
-        /// <summary>D4: a menu's items in order, with their validity and printability.</summary>
+        /// <summary>A menu's items in order, with their validity and printability.</summary>
         public static void Menu(Host host, string[] args)
         {
             var o = host.Out;
@@ -98,7 +98,7 @@ namespace Example
             if (!found) o.WriteLine($"no menu '{args[0]}'");
         }
 
-        /// <summary>D13: the GSD identity and the channel slots of the offline dataset's bus-module configuration.</summary>
+        /// <summary>The GSD identity and the channel slots of the offline dataset's bus-module configuration.</summary>
         public static void Slots(Host host, string[] args)
         {
             var o = host.Out;

@@ -11,11 +11,11 @@ using ZenbeFen.Components.CoDIA.DeviceModel;
 
 namespace Example
 {
-    /// <summary>Jobs D9 (upload/download dataset), D10 (identification on connect), D11 (online services).</summary>
+    /// <summary>The upload/download dataset, the identification on connect and the online services.</summary>
     public static class OnlineCommands
     {
         /// <summary>
-        /// D10: puts the identification values into the simulated device at the addresses of the online
+        /// Puts the identification values into the simulated device at the addresses of the online
         /// model's DeviceIdentification objects (an argument man=, name=, sw=, rev= or comp= gives one;
         /// else the device keeps what it holds, and where it holds nothing it gets the value the project
         /// expects), then connects: the port runs StaticMainPort.Sequence_DeviceIdentification.
@@ -61,14 +61,14 @@ namespace Example
             o.WriteLine(result.IsSuccessful() ? "identified: online" : "identification failed: " + Text(result.Result.ResponseCode));
         }
 
-        /// <summary>D11: deactivates the online services (StaticMainPort runs Methods.Sequence_BeforeGoingOffline).</summary>
+        /// <summary>Deactivates the online services (StaticMainPort runs Methods.Sequence_BeforeGoingOffline).</summary>
         public static void Disconnect(Host host, string[] args)
         {
             host.Out.WriteLine(Traced(host, () => host.MainPort.Disconnect()) ? "offline" : "not connected");
         }
 
         /// <summary>
-        /// D9: the dataset choice (clone or restore; "same" when the dataset comes from this very device)
+        /// The dataset choice (clone or restore; "same" when the dataset comes from this very device)
         /// goes into the up/download session's selection; the download menu's dependency then makes
         /// valid the submenu for it, whose items are listed as its own dependency leaves them; and the
         /// parameters whose dataset affinity holds the choice's bit are counted.
@@ -92,7 +92,7 @@ namespace Example
             ShowAffinity(host, selection);
         }
 
-        /// <summary>D9: the upload menu's items as its dependency leaves them, and the parameters of the selected dataset.</summary>
+        /// <summary>The upload menu's items as its dependency leaves them, and the parameters of the selected dataset.</summary>
         public static void Upload(Host host, string[] args)
         {
             var session = host.UpDownloadSession;

@@ -1,6 +1,6 @@
-// Stand-in for the host framework types that only the comm adapter (002) uses besides the sequence engine:
+// Stand-in for the host framework types that only the comm adapter uses besides the sequence engine:
 // the PROFIBUS transaction error codes, the port attributes and the service interfaces the ports name.
-// (CoDIAException and DbC, which 001 uses as well, are in Infrastructure.cs.)
+// (CoDIAException and DbC, which the device model uses as well, are in Infrastructure.cs.)
 using System;
 
 namespace CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode

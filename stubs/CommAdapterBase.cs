@@ -1,5 +1,5 @@
-// Stand-in for the comm adapter base library (LANLAVAN.CoDIA.CommAdapter.Base.*) that 002 builds on, and for
-// the unit helper it calls. Written from 002's callers: jobs, tasks and the job factory; the task and bus
+// Stand-in for the comm adapter base library (LANLAVAN.CoDIA.CommAdapter.Base.*) that the PB adapter builds on, and for
+// the unit helper it calls. Written from the adapter's callers: jobs, tasks and the job factory; the task and bus
 // decorator bases with the curve read/write state machines the PB decorators drive; the end-of-transfer
 // bases; the port bases that turn a host request into a job; arguments, logger, byte order and enums.
 //

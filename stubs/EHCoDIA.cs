@@ -1,6 +1,6 @@
-// Stand-in for the host's EHCoDIA data types and service interfaces that the comm adapter (002) uses:
+// Stand-in for the host's EHCoDIA data types and service interfaces that the comm adapter uses:
 // the binary transfer request, property sets and result data, the curve types, their enumerations,
-// and the binary transaction service the adapter port provides. Members are those 002 calls, plus
+// and the binary transaction service the adapter port provides. Members are those the adapter calls, plus
 // what the host needs to fill them (Points of an XY curve, the request of a direct transaction).
 using System;
 using System.Collections.Generic;

@@ -33,7 +33,7 @@ namespace CoDIA.Infrastructure.DesignByContract
             if (!condition) throw new InvalidOperationException((sender?.GetType().Name ?? "") + ": " + message);
         }
 
-        /// <summary>A contract that cannot hold (002's decorators): it throws.</summary>
+        /// <summary>A contract that cannot hold (the comm adapter's decorators): it throws.</summary>
         public static void Fail(object sender, string message) { Assert(sender, false, message); }
     }
 }

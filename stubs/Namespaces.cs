@@ -911,7 +911,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Constraints.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.UUIDAttributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataBlocks { }
 namespace CoDIA.Extension.Frameworks.EDDDataTypes.Numeric.Array { }
-// The comm adapter's (002) imported namespaces that hold none of its stand-in types.
+// The comm adapter's imported namespaces that hold none of its stand-in types.
 namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules { }
 namespace CoDIA.Modularity.DeviceManagement { }
 namespace CoDIA.Services.Application.Diagnosis.ExceptionService { }

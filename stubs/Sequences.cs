@@ -1,6 +1,6 @@
 // Stand-in for the host framework's sequence (coroutine) engine, CoDIA.Infrastructure.AsynchronousExecution:
 // SequenceContext, CoRoutine, the SequenceFunction delegate and the sequence attributes. Used by the
-// generated sequences of 001's StaticMainPort and by 002's decorators.
+// generated sequences of the device model's StaticMainPort and by the comm adapter's decorators.
 //
 // Contract (everything runs synchronously, in the generated code's own order):
 // - A request made inside a sequence (a bus transaction, a data-object read, a child sequence) completes
@@ -20,7 +20,7 @@
 //   would. The own result of a run is context.SequenceResult.
 // - A null context: the original tool chain's sequence generator wrapped [SequenceImplementation] methods so
 //   that a null context started a fresh run (see the generated wrappers, "if (context == null) context =
-//   new SequenceContext()"). Some 002 methods were left unwrapped and are entered with null. So that they
+//   new SequenceContext()"). Some of the comm adapter's methods were left unwrapped and are entered with null. So that they
 //   run unmodified, every SequenceContext member is a C# 14 extension member, and a null receiver stands
 //   for the thread's ambient context: started (position 0), not driven, never disposed.
 // - ExecutionResult.IsSuccessful(): no response code, or CoDIAException.Success. Yield, BreakAfterYield and
@@ -34,7 +34,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 {
     public enum SequenceSynchronizationType { None, Asynchronous }
 
-    /// <summary>Marks a sequence method before generation (002's end-of-transfer tasks).</summary>
+    /// <summary>Marks a sequence method before generation (the comm adapter's end-of-transfer tasks).</summary>
     [AttributeUsage(AttributeTargets.Method)]
     public class SequenceImplementationAttribute : Attribute
     {
@@ -239,8 +239,8 @@ namespace CoDIA.Infrastructure.AsynchronousExecution.Implementation
 {
     public delegate void SequenceFunction(SequenceContext context);
 
-    /// <summary>Marks the generated proxy of a sequence. (001's comments name it under
-    /// ...DeviceApplicationModuleBuilder.Interfaces.Attributes; 002 qualifies it here, and StaticMainPort
+    /// <summary>Marks the generated proxy of a sequence. (The device model's comments name it under
+    /// ...DeviceApplicationModuleBuilder.Interfaces.Attributes; the comm adapter qualifies it here, and StaticMainPort
     /// imports both namespaces, so there is one type.)</summary>
     [AttributeUsage(AttributeTargets.Method)]
     public class SequenceImplementationFoundAttribute : Attribute

@@ -317,8 +317,8 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo(data, 1);
                     ExecuteTransactionsRequest(context, data, "cfgReadWrite");
                     context.Yield();
-                    // The sequence waits here for one reply. If it has not arrived yet, the
-                    // sequence breaks after yielding and runs again at position 1 when the reply
+                    // The sequence waits here for one reply. While it is outstanding, the locals
+                    // are saved below and the sequence runs again at position 1 when the reply
                     // comes in.
                     if ((context.WaitForResponse(1) == false))
                     {

@@ -118,8 +118,9 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
 				context.PushObject(opResult);
 				context.Yield();
 
-				// If a response is already there, this jumps to Execute and leaves the sequence
-				// Idle. Otherwise BreakAfterYield lets it resume later at position 1.
+				// While the answer is outstanding, this jumps to Execute, leaves the sequence Idle
+				// and is re-entered at position 1. When the answer is already there, BreakAfterYield
+				// is set and the reply is handled below in the same call.
 				if (context.WaitForResponse(1))
 					goto Execute;
 				

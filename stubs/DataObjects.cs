@@ -185,10 +185,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         }
     }
 
-    /// <summary>An enumeration's list: from the attribute's provider, unless a dependency gave another.</summary>
     /// <summary>What the three enumerated data objects share: their list and the item of their value.</summary>
     public interface IEnumeratedDataObject
     {
+        /// <summary>An enumeration's list: from the attribute's provider, unless a dependency gave another.</summary>
         EnumItemsList EnumList { get; }
         EnumListItem GetCurrentItem();
     }

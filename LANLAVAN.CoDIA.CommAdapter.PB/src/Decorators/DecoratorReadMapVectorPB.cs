@@ -69,7 +69,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             // parsed.
             if (commResult == CaResult.Error || responseData == null)
             {
-                Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
+                Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.Error);
                 return;
             }
@@ -110,7 +110,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     Logger.WriteInfo(this, "get  DataPoints:     {0}", dataPoints);
 
                     Logger.WriteInfo(this, "get  compr. Type:    {0} ({1})", comprType, (EN_CompressionType)comprType);
-                    ((CaCurve)((CaCurveXY)((CaBinaryTransferResultDataRead)ResponseData).Curve)).SetCompressionType(comprType);
+                    ((CaBinaryTransferResultDataRead)ResponseData).Curve.SetCompressionType(comprType);
 
                     Logger.WriteInfo(this, "get  compr. Status:  {0}", comprStatus);
 
@@ -167,7 +167,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                             logtxt = string.Format("get Status Response {0} unexpected CmdStatus: {1}", state, sampleCmdStatus);
                             break;
                     }
-                    ((CaBinaryTransferResultData)ResponseData).Error =
+                    ResponseData.Error =
                         new global::CoDIA.Infrastructure.Exceptions.CoDIAException(logtxt);
                     Logger.WriteInfo(this, logtxt);
                     Execute(SMCurveStateResult.Error);
@@ -193,22 +193,22 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             Logger.WriteInfo(this, "Prepare");
             // The buffer is one byte shorter than the configured prepare command length. The
             // transaction id is passed to Prepare separately.
-            var data = new byte[(int)CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "prepareCommandLength") - 1];
+            var data = new byte[(int)CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength") - 1];
             data[0] = (byte)ParentCaJob.RequestData.RequestData.BlockInstance; //BlockInstanceOnDevice; Channel
             data[1] = 4; //id
-            data[2] = ((CaBinaryTransferPropertySet)RequestData).Version; //Version
+            data[2] = RequestData.Version; //Version
             // The requested compression type is 0.
             data[3] = 0;
             // The package size sent to the device is the same defaultFrameSize that later limits
             // each frame read.
-            data[4] = CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, ((CaBinaryTransferRequestData)BinaryTransferRequestDataRead).Arguments, "defaultFrameSize");
+            data[4] = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
 
             Logger.WriteInfo(this, "set Channel:        " + data[0]);
             Logger.WriteInfo(this, "set ItemId:         {0} ({1})", data[1], (CaDataIDNames)data[1]);
             Logger.WriteInfo(this, "set VersionInfo:    " + data[2]);
             Logger.WriteInfo(this, "set Compr. Type:    {0} ({1})", data[3], (EN_CompressionType)data[3]);
             Logger.WriteInfo(this, "set PackageSize:    " + data[4]);
-            Prepare(CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag), data);
+            Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag), data);
         }
         /// <summary>
         /// Prepare port - answer
@@ -222,7 +222,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             // positions: status at byte 3, units at bytes 4-7 and the sample data type at byte 8.
             if (commResult == CaResult.Error || responseData == null)
             {
-                Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
+                Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.Error);
                 return;
             }
@@ -241,8 +241,8 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     ResponseData = new CaBinaryTransferResultDataReadMapVector(new CaCurveXY());
                     ((CaBinaryTransferResultDataRead)ResponseData).Curve.XUnit = BigBitConverter.ToUInt16(responseData, 4);
                     ((CaBinaryTransferResultDataRead)ResponseData).Curve.YUnit = BigBitConverter.ToUInt16(responseData, 6);
-                    ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMin = ((CaBinaryTransferPropertySet)RequestData).XMin;
-                    ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMax = ((CaBinaryTransferPropertySet)RequestData).XMax;
+                    ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMin = RequestData.XMin;
+                    ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMax = RequestData.XMax;
 
                     Logger.WriteInfo(this, "get xunit:          {0}", ((CaBinaryTransferResultDataRead)ResponseData).Curve.XUnit);
                     Logger.WriteInfo(this, "get yunit:          {0}", ((CaBinaryTransferResultDataRead)ResponseData).Curve.YUnit);
@@ -259,7 +259,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     return;
                 default:
 
-                    Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "Prepare RMV3 Response unexpected CmdStatus: " + sampleCmdStatus);
+                    Logger.WriteError(this, ResponseData, "Prepare RMV3 Response unexpected CmdStatus: " + sampleCmdStatus);
                     Execute(SMCurveStateResult.Error);
                     return;
             }

@@ -245,7 +245,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     // A new result object is created for each successful prepare, so any earlier
                     // curve data is discarded.
                     ResponseData = new EHCoDIA.DataTypes.Implementations.CaBinaryTransferResultDataReadRefData(RequestData.ItemId,
-                        new EHCoDIA.DataTypes.EC.Implementations.CaCurve(sampleDataType, ((EHCoDIA.DataTypes.Implementations.CaBinaryTransferPropertySet)RequestData).Uncompressed));
+                        new EHCoDIA.DataTypes.EC.Implementations.CaCurve(sampleDataType, RequestData.Uncompressed));
                     ResponseData.Curve.XUnit = BigBitConverter.ToUInt16(responseData, 4);
                     ResponseData.Curve.YUnit = BigBitConverter.ToUInt16(responseData, 6);
                     // X min and X max are taken from the request, not from the device response.

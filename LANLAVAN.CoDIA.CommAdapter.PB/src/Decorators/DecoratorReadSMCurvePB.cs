@@ -175,9 +175,9 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             Logger.WriteInfo(this, "Prepare");
             // The buffer is one byte shorter than the configured command length. The indices
             // written below go up to 19, so the length setting must be at least 21.
-            byte[] prepareData = new byte[CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "prepareCommandLength") - 1];
+            byte[] prepareData = new byte[CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength") - 1];
             float xDecimation;
-            byte bitResolution = CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "bitResolutionDefault");
+            byte bitResolution = CaArguments.GetCommand(ResponseData, Arguments, "bitResolutionDefault");
             if ((RequestData) == null) 
             {
                  DbC.Fail(this, "this.RequestData is null.");
@@ -204,7 +204,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             prepareData[18] = compressType;
             // Byte 19 requests the frame size. ReadData reads the same defaultFrameSize setting,
             // so the two stay in step.
-            prepareData[19] = CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
+            prepareData[19] = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
 
 
             Logger.WriteInfo(this, "set Channel:        " + (byte)ParentCaJob.RequestData.RequestData.BlockInstance);
@@ -218,7 +218,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             Logger.WriteInfo(this, "set Compr. Type:    {0} ({1})", compressType, (EN_CompressionType)compressType);
             Logger.WriteInfo(this, "set PackageSize:    " + prepareData[19]);
 
-            busTask.Prepare(CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, (RequestData).TransactionIdTag), prepareData);
+            busTask.Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, (RequestData).TransactionIdTag), prepareData);
         }
 
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)

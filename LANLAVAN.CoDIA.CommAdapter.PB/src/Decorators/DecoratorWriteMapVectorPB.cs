@@ -115,7 +115,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             Logger.WriteInfo(this, "Ping");
             // The ping is a status request for this channel and item id; the last byte is a fixed
             // marker the device expects.
-            GetStatus(CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag),
+            GetStatus(CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag),
                       (byte)ParentCaJob.RequestData.RequestData.BlockInstance,
                       (byte)CaDataID.MapSmVector, 0x55);
         }
@@ -125,7 +125,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             Logger.WriteInfo(this, "Prepare");
             Logger.WriteInfo(this, "set Channel:        " + (byte)ParentCaJob.RequestData.RequestData.BlockInstance);
             Logger.WriteInfo(this, "set ItemId:         {0} ({1})", (byte)CaDataID.MapSmVector, CaDataIDNames.MapSmVector);
-            Logger.WriteInfo(this, "set VersionInfo:    " + ((CaBinaryTransferPropertySet)RequestData).Version);
+            Logger.WriteInfo(this, "set VersionInfo:    " + RequestData.Version);
             // Each curve point takes 8 bytes on the wire, so the announced data length is Count *
             // 8; for 10 points that is 80. The ushort cast silently wraps above 8191 points.
             Logger.WriteInfo(this, "set Data length:    {0}", RequestData.Curve.Count * 8);
@@ -143,7 +143,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             var oPrepare = new byte[CaArguments.GetCommand(ResponseData, BinaryTransferRequestData.Arguments, "prepareCommandLength") - 1];
             oPrepare[0] = (byte)ParentCaJob.RequestData.RequestData.BlockInstance; // channel
             oPrepare[1] = (byte)CaDataID.MapSmVector;                              // item id
-            oPrepare[2] = ((CaBinaryTransferPropertySet)RequestData).Version;       // version
+            oPrepare[2] = RequestData.Version;                                     // version
             oPrepare[3] = DataLength[0];                                           // data length
             oPrepare[4] = DataLength[1];
             oPrepare[5] = PointCount[0];                                           // point count
@@ -154,7 +154,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             oPrepare[8] = PackageSize;                                             // package size
 
             Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments,
-                   ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag), oPrepare);
+                   RequestData.TransactionIdTag), oPrepare);
         }
 
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)

@@ -22,16 +22,14 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB
 			Logger.MethodEnter(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
 			// Fixed order key 1; the result of AddTask is not checked.
-			ICaTask task = new DecoratorDirectTransactionSendPB(new BusDecoratorPB(new CaTask(toJob, propSet)));
-			toJob.AddTask(1, task, true);
+			toJob.AddTask(1, new DecoratorDirectTransactionSendPB(new BusDecoratorPB(new CaTask(toJob, propSet))), true);
 		}
 
 		public override void AddErrorDocTask(CaJob toJob, CaBinaryTransferPropertySet propSet)
 		{
 			Logger.MethodEnter(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
-			ICaTask task = new DecoratorErrorDocPB(new BusDecoratorPB(new CaTask(toJob, propSet)));
-			toJob.AddTask(1, task, true);
+			toJob.AddTask(1, new DecoratorErrorDocPB(new BusDecoratorPB(new CaTask(toJob, propSet))), true);
 		}
 
 		public override void AddEventListTask(CaJob toJob, CaBinaryTransferPropertySet propSet)
@@ -122,8 +120,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB
 				XUnit = 1010
 			};
 
-			ICaTask task = new DecoratorReadSMCurvePB(new BusDecoratorPB(new CaTask(toJob, propSet)));
-			toJob.AddTask(1, task, true);
+			toJob.AddTask(1, new DecoratorReadSMCurvePB(new BusDecoratorPB(new CaTask(toJob, propSet))), true);
 		}
 
 		public override void AddReadMapVectorTask(CaJob toJob, CaBinaryTransferPropertySet propSet)
@@ -176,16 +173,14 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB
 		{
 			Logger.MethodEnter(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
-			ICaTask task = new DecoratorTanktracePB(new BusDecoratorPB(new CaTask(toJob, propSet)));
-			toJob.AddTask(1, task, true);
+			toJob.AddTask(1, new DecoratorTanktracePB(new BusDecoratorPB(new CaTask(toJob, propSet))), true);
 		}
 
 		public override void AddWriteMapVectorTask(CaJob toJob, CaBinaryTransferPropertySet propSet)
 		{
 			Logger.MethodEnter(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
-			ICaTask task = new DecoratorWriteMapVectorPB(new BusDecoratorPB(new CaTask(toJob, propSet)));
-			toJob.AddTask(1, task, true);
+			toJob.AddTask(1, new DecoratorWriteMapVectorPB(new BusDecoratorPB(new CaTask(toJob, propSet))), true);
 		}
 
 		/// <summary>
@@ -197,8 +192,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB
 
 			// The bus decorator wraps a task with no property set; it only carries the job to the
 			// end task.
-			ICaTaskBus busDecorator = new BusDecoratorPB(new CaTask(job, null));
-			SetReleatedEndOfTransferTask(busDecorator, endOfTransferType, ref job);
+			SetReleatedEndOfTransferTask(new BusDecoratorPB(new CaTask(job, null)), endOfTransferType, ref job);
 		}
 
 		#endregion Concrete

@@ -89,8 +89,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             ExecuteTransactionsRequest(context, transactionData, "prepareCommand");
             context.Yield();
 
-            byte[] responseData;
-            if ((ErrorCode1)GetValidateResponse(context.ExecutionResult, "prepareCommand", out responseData) != ErrorCode1.NoError)
+            if ((ErrorCode1)GetValidateResponse(context.ExecutionResult, "prepareCommand", out _) != ErrorCode1.NoError)
             {
                 OnPrepareCallFinished(null, CaResult.NoResponse);
                 return;

@@ -39,8 +39,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
         protected void Sequence_DirectTransaction(SequenceContext context)
         {
             Logger.MethodEnterSeqRequest(this, MethodBase.GetCurrentMethod().Name);
-            byte[] request = ((CaBinaryTransferPropertySetDirectTransaction)PropertySet).Request;
-            ExecuteTransactionsRequest(context, request, "directTransaction");
+            ExecuteTransactionsRequest(context, ((CaBinaryTransferPropertySetDirectTransaction)PropertySet).Request, "directTransaction");
             context.Yield();
 
             byte[] responseData;

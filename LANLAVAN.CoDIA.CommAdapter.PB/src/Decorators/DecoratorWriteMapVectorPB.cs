@@ -193,8 +193,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     // response.
                     if (RequestData.Curve.XUnit != xUnit)
                     {
-                        string unitStr = UnitCalculationHelper.UnitCodeFromEnumValue(xUnit);
-                        Logger.WriteInfo(this, "\nConvertXValues 'm' to '{0}'", unitStr);
+                        Logger.WriteInfo(this, "\nConvertXValues 'm' to '{0}'", UnitCalculationHelper.UnitCodeFromEnumValue(xUnit));
                         if (ConvertXValuesFromMeter(xUnit, RequestData.Curve) == false)
                         {
                             Logger.WriteError(this, ResponseData, "DecoratorWriteMapVectorPB convert error");

@@ -128,7 +128,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     return;
 
                 // A raw status of 255 means busy, so the state machine polls again.
-                case 255:
+                case (byte)ProfibusCmdStatus.Busy:
 
                     Logger.WriteInfo(this, "Busy");
                     Execute(SMCurveStateResult.Busy);
@@ -140,7 +140,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
 
                     // Status values from 2 up to, but not including, Ready are intermediate states
                     // and are polled again as Busy. Only INQUEUE gets its own log text.
-                    if (sampleCmdStatus >= 2 && sampleCmdStatus < (int)EHCoDIA.DataTypes.EC.Enumerations.CaDiaCurveCmdStatus.READY)
+                    if (sampleCmdStatus >= (int)EHCoDIA.DataTypes.EC.Enumerations.CaDiaCurveCmdStatus.INQUEUE && sampleCmdStatus < (int)EHCoDIA.DataTypes.EC.Enumerations.CaDiaCurveCmdStatus.READY)
                     {
                         logtxt = sampleCmdStatus == (int)EHCoDIA.DataTypes.EC.Enumerations.CaDiaCurveCmdStatus.INQUEUE
                             ? "get  status: Queued"
@@ -195,10 +195,10 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             // transaction id is passed to Prepare separately.
             var data = new byte[(int)CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength") - 1];
             data[0] = (byte)ParentCaJob.RequestData.RequestData.BlockInstance; //BlockInstanceOnDevice; Channel
-            data[1] = 4; //id
+            data[1] = (byte)CaDataID.MapSmVector; //id
             data[2] = RequestData.Version; //Version
             // The requested compression type is 0.
-            data[3] = 0;
+            data[3] = (byte)EN_CompressionType.None;
             // The package size sent to the device is the same defaultFrameSize that later limits
             // each frame read.
             data[4] = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
@@ -441,7 +441,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     data = new Byte[(int)CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "dataTransferredLength")];
                     data[0] = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
                     data[1] = System.Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance); //Channel
-                    data[2] = 4;
+                    data[2] = (byte)CaDataID.MapSmVector;
                     ExecuteTransactionsRequest(context, data, "dataTransferred");
                     context.Yield();
                     if ((context.WaitForResponse(1) == false))

@@ -68,12 +68,12 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
 
             switch (cmdStatus)
             {
-                case 1:
+                case (byte)ProfibusCmdStatus.Wait4FUT:
                     Logger.WriteInfo(this, "get status: Wait4FUT");
                     Execute(SMCurveStateResult.Normal);
                     break;
 
-                case 100:
+                case (byte)ProfibusCmdStatus.Ready:
                     Logger.WriteInfo(this, "Ready");
 
                     // The curve header is parsed only when this flag is false. Otherwise a Ready
@@ -123,7 +123,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     Execute(SMCurveStateResult.Normal);
                     break;
 
-                case 255:
+                case (byte)ProfibusCmdStatus.Busy:
                     Logger.WriteInfo(this, "get status: Busy");
                     Execute(SMCurveStateResult.Busy);
                     break;
@@ -132,9 +132,9 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     string cmdStatusText;
                     // Statuses 2 to 99 are treated as still in progress. 2 is logged by name, the
                     // rest by number.
-                    if (cmdStatus >= 2 && cmdStatus <= 99)
+                    if (cmdStatus >= (byte)ProfibusCmdStatus.DataQueued && cmdStatus <= 99)
                     {
-                        cmdStatusText = cmdStatus == 2 ? "get status: Queued" : "get status: " + cmdStatus;
+                        cmdStatusText = cmdStatus == (byte)ProfibusCmdStatus.DataQueued ? "get status: Queued" : "get status: " + cmdStatus;
                         Logger.WriteInfo(this, cmdStatusText);
                         Execute(SMCurveStateResult.Busy);
                         return;
@@ -143,15 +143,15 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     {
                         switch (cmdStatus)
                         {
-                            case 195:
+                            case (byte)ProfibusCmdStatus.Timeout:
                                 cmdStatusText = "get Status: Timeout";
                                 break;
 
-                            case 183:
+                            case (byte)ProfibusCmdStatus.InvalidRange:
                                 cmdStatusText = "get Status: InvalidRange";
                                 break;
 
-                            case 205:
+                            case (byte)ProfibusCmdStatus.CommunicationError:
                                 cmdStatusText = "get Status: CommunicationError";
                                 break;
 

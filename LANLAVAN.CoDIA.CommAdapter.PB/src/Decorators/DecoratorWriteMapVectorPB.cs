@@ -62,7 +62,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     ProgressChange(5, "GetStatus finished");
                 switch (cCmdStatus)
                 {
-                    case 1: //Wait4FUT
+                    case (byte)ProfibusCmdStatus.Wait4FUT:
                         Logger.WriteInfo(this, "get status: Wait4FUT");
                         Execute(SMCurveStateResult.CurveNotWritten);
                         break;
@@ -70,16 +70,16 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                         Logger.WriteInfo(this, "get status: ready4Tx");
                         Execute(SMCurveStateResult.CurveNotWritten);
                         break;
-                    case 100: //ready
+                    case (byte)ProfibusCmdStatus.Ready:
                         Logger.WriteInfo(this, "get status: Ready");
                         Logger.WriteInfo(this, "get compr. Status:  {0}", errorCode);
                         Execute(SMCurveStateResult.CurveNotWritten);
                         break;
-                    case 183: //InvalidRange - indicates wrong dataID must be 4   
+                    case (byte)ProfibusCmdStatus.InvalidRange: //indicates wrong dataID must be 4
                         Logger.WriteInfo(this, "get status: InvalidRange - indicates wrong dataID must be 4");
                         Execute(SMCurveStateResult.UnexpectedResponse);
                         break;
-                    case 205: //MISC_COMMUNICATION_ERROR 
+                    case (byte)ProfibusCmdStatus.CommunicationError:
                         Logger.WriteInfo(this, "CommunicationError");
                         Logger.WriteError(this, ResponseData, "get Status: CommunicationError");
                         Execute(SMCurveStateResult.UnexpectedResponse);
@@ -89,12 +89,12 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                         // Status values 3..99 (other than 4) mean the device is still processing
                         // and are treated like busy; 1, 2 and values 101..254 other than the ones
                         // handled above count as unexpected.
-                        if (cCmdStatus > 2 && cCmdStatus < 100)
+                        if (cCmdStatus > (byte)ProfibusCmdStatus.DataQueued && cCmdStatus < (byte)ProfibusCmdStatus.Ready)
                         {
                             Logger.WriteInfo(this, "get status: " + cCmdStatus);
                             Execute(SMCurveStateResult.CurveIsWriting);
                         }
-                        else if (cCmdStatus == 255)
+                        else if (cCmdStatus == (byte)ProfibusCmdStatus.Busy)
                         {
                             Logger.WriteInfo(this, "get status: Busy");
                             Execute(SMCurveStateResult.CurveIsWriting);

@@ -6,6 +6,8 @@
 using System;
 using System.Collections.Generic;
 using LANLAVAN.CoDIA.CommAdapter.Base;
+using LANLAVAN.CoDIA.CommAdapter.Base.Enumerations;
+using ErrorCode1 = CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1;
 
 namespace DeviceSimulation
 {
@@ -104,10 +106,10 @@ namespace DeviceSimulation
                         Write(frame[0], frame[1], value);
                         value = new byte[0];
                     }
-                    replies[transaction] = value == null ? ((byte)0xB0, null) : ((byte)0, value);
+                    replies[transaction] = value == null ? ((byte)ErrorCode1.InvalidIndex, null) : ((byte)0, value);
                     return 0;
             }
-            return 0xB0;
+            return (byte)ErrorCode1.InvalidIndex;
         }
 
         public byte Read(string transaction, out byte[] data)
@@ -124,7 +126,7 @@ namespace DeviceSimulation
                 Array.Copy(block, offset, data, 1, n);
                 return 0;
             }
-            if (!replies.TryGetValue(transaction, out var reply)) return 0xB0;
+            if (!replies.TryGetValue(transaction, out var reply)) return (byte)ErrorCode1.InvalidIndex;
             data = reply.Data;
             return reply.Code;
         }
@@ -146,7 +148,7 @@ namespace DeviceSimulation
             else frameSize = item == MapVectorItem ? frame[5] : frame[20];
             TransferItem t = Item();
             // status 0: request accepted; 183: invalid range (no such item)
-            replies["prepareCommand"] = (0, new byte[] { tx, frame[1], item, (byte)(known ? 0 : 183), (byte)(t.XUnit >> 8), (byte)t.XUnit, (byte)(t.YUnit >> 8), (byte)t.YUnit, t.SampleType });
+            replies["prepareCommand"] = (0, new byte[] { tx, frame[1], item, known ? (byte)CaDevicePrepareCmdStatus.REQUEST_COMMAND_OK : (byte)ProfibusCmdStatus.InvalidRange, (byte)(t.XUnit >> 8), (byte)t.XUnit, (byte)(t.YUnit >> 8), (byte)t.YUnit, t.SampleType });
         }
 
         byte[] Status(byte[] request)
@@ -154,13 +156,13 @@ namespace DeviceSimulation
             byte[] reply = new byte[23];
             Array.Copy(request, reply, 3);
             if (ErrorStatus != 0) reply[3] = ErrorStatus;
-            else if (!open || request[2] != item) reply[3] = 1;
-            else if (busyLeft > 0) { busyLeft--; reply[3] = 255; }
+            else if (!open || request[2] != item) reply[3] = (byte)ProfibusCmdStatus.Wait4FUT;
+            else if (busyLeft > 0) { busyLeft--; reply[3] = (byte)ProfibusCmdStatus.Busy; }
             else if (writing && !closed) reply[3] = 4;
             else
             {
                 TransferItem t = Item();
-                reply[3] = 100;
+                reply[3] = (byte)ProfibusCmdStatus.Ready;
                 reply[4] = (byte)(t.Data.Length >> 8); reply[5] = (byte)t.Data.Length;
                 reply[6] = (byte)(t.Points >> 8); reply[7] = (byte)t.Points;
                 Float(t.XStart).CopyTo(reply, 10);

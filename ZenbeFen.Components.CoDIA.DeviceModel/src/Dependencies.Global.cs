@@ -4,6 +4,9 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Logging;
+using LockingState = ZenbeFen.Components.CoDIA.DeviceModel.LockingStates_BIT_ENUM16.LockingStates_BIT_ENUM16_List;
+using SWOption = ZenbeFen.Components.CoDIA.DeviceModel.SWOptionEnabledOverview_BIT_ENUM32.SWOptionEnabledOverview_BIT_ENUM32_List;
+using ExternVerificationFlag = ZenbeFen.Components.CoDIA.DeviceModel.ExternVerificationFlags_BIT_ENUM32.ExternVerificationFlags_BIT_ENUM32_List;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
@@ -33,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		static readonly string[] selectorUnits = { "SU_VolumeFlow_1", "SU_MassFlow_1", "SU_CorrVolumeFlow_1", "SU_Conductivity_1", "SU_Conductivity_1", "SU_Temperature_1", "SU_Temperature_1", "TOT_Unit_1", "TOT_Unit_2", "TOT_Unit_3" };
 		// parameter family -> bit of STD_SWOptionActiveOverview_1 that enables it
 		static readonly string[] optionFamilies = { "MID_ECC", "HB_", "HBT_Monitoring", "HBT_" };
-		static readonly uint[] optionBits = { 32, 1, 0x4000, 0x8000 };
+		static readonly uint[] optionBits = { (uint)SWOption.SWOptionEnabledOverview_SWOptionECC, (uint)SWOption.SWOptionEnabledOverview_ExtendedHistoROMAndTrend, (uint)SWOption.SWOptionEnabledOverview_SwOptionHeartbeatMonitoring, (uint)SWOption.SWOptionEnabledOverview_SwOptionHeartbeatVerification };
 
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
@@ -54,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				uint value = ValueOf(argument);
 				if (name == "STD_LockingState_1")
 				{
-					writable = (value & 0x100) != 0x100 && (value & 0x200) != 0x200;
+					writable = (value & (uint)LockingState.LockingStates_HardwareLocked) != (uint)LockingState.LockingStates_HardwareLocked && (value & (uint)LockingState.LockingStates_SoftwareLocked) != (uint)LockingState.LockingStates_SoftwareLocked;
 					continue;
 				}
 				if (name.StartsWith("SU_") || name.StartsWith("TOT_Unit_") || name == "IC_TotUnit_1")
@@ -75,14 +78,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				else if (dynamicList)
 					open = true;
 				else if (name == "STD_SWOptionEnabledOverview_1")
-					open = (value & 512) == 512;
+					open = (value & (uint)SWOption.SWOptionEnabledOverview_SWOptionCoatingDetection) == (uint)SWOption.SWOptionEnabledOverview_SWOptionCoatingDetection;
 				else if (name == "STD_SWOptionActiveOverview_1")
 				{
 					int family = System.Array.FindIndex(optionFamilies, f => myName.StartsWith(f));
 					open = family < 0 || (value & optionBits[family]) == optionBits[family];
 				}
 				else if (name.StartsWith("MIDHBTR_ExternVerificationFlags_"))
-					open = (value & 16) == 16;
+					open = (value & (uint)ExternVerificationFlag.ExternVerificationFlags_ExternalReference) == (uint)ExternVerificationFlag.ExternVerificationFlags_ExternalReference;
 				else if (CurrentItemOf(argument) != null)
 					open = System.Array.IndexOf(closedItems, value) < 0;
 				visible = (visible ?? true) && open;

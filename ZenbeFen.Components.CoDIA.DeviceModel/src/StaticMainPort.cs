@@ -548,11 +548,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             if (position == 0) {
                 // These are the expected identity values that the device's answer is compared
                 // against.
-                identificationManufacturerID = 17;
+                identificationManufacturerID = (byte)Configuration_DeviceModelBasis.ManufacturerID;
                 // The expected ID is trimmed so that it compares equal to the device value, which
                 // is trimmed of spaces and NUL padding before comparison.
                 identificationDeviceID = "Promag 400 DP".Trim();
-                identificationRevision = 3;
+                identificationRevision = (byte)Configuration_DeviceModelBasis.DeviceRevision;
                 identificationFinished = false;
                 identificationFinished = false;
                 identificationMessage = new LocalizedStringValue("DeviceModelResources", "ident_check_can_not_read_profile", "e36ba6b8-8faa-4cc3-a882-8331da8b3eab", "can not read general profile data", "in case of IO");

@@ -78,7 +78,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 
     public class DynamicUnitAttribute : TextAttribute
     {
-        public DynamicUnitAttribute(string a, string b, string c, string d, string e) : base(a, b, c, d, e) { }
+        public DynamicUnitAttribute(string resourceSet, string key, string id, string text, string description) : base(resourceSet, key, id, text, description) { }
     }
 
     public class ConstantHelpLinkAttribute : DataObjectDecoratorAttributeBase
@@ -299,12 +299,12 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
         public string ResourceSet { get; }
         public string Image { get; }
-        public ConstantEDDImagePathAttribute(string a, string b) { ResourceSet = a; Image = b; }
+        public ConstantEDDImagePathAttribute(string resourceSet, string image) { ResourceSet = resourceSet; Image = image; }
     }
 
     public class DynamicEDDImagePathAttribute : ConstantEDDImagePathAttribute
     {
-        public DynamicEDDImagePathAttribute(string a, string b) : base(a, b) { }
+        public DynamicEDDImagePathAttribute(string resourceSet, string image) : base(resourceSet, image) { }
     }
 
     public class ConstantEDDMenuAccessAttribute : DataObjectDecoratorAttributeBase
@@ -375,7 +375,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public string Name { get; }
         public Type RuleType { get; }
         public string[] Dependencies { get; }
-        public SequenceDependencyAttribute(string a, Type t, params string[] b) { Name = a; RuleType = t; Dependencies = b ?? new string[0]; }
+        public SequenceDependencyAttribute(string name, Type ruleType, params string[] dependencies) { Name = name; RuleType = ruleType; Dependencies = dependencies ?? new string[0]; }
     }
 
     public enum EnumStdUserLevels { MODERATOR = 1, MAINTENANCE = 2, SERVICE = 3 }

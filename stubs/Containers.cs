@@ -221,7 +221,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
         public string Path { get; }
         public bool Input { get; }
-        public ChannelParameterData(string path, bool b = true) { Path = path; Input = b; }
+        public ChannelParameterData(string path, bool input = true) { Path = path; Input = input; }
     }
 
     /// <summary>A module of the GSD: its name, its configuration bytes and its process data.</summary>

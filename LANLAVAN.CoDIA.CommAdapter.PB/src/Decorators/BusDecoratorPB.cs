@@ -115,14 +115,13 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             ExecuteTransactionsRequest(context, statusData, "getStatus");
             context.Yield();
 
-            byte[] responseData;
-            if ((ErrorCode1)GetValidateResponse(context.ExecutionResult, "getStatus", out responseData) != ErrorCode1.NoError)
+            if ((ErrorCode1)GetValidateResponse(context.ExecutionResult, "getStatus", out _) != ErrorCode1.NoError)
             {
                 OnGetStatusFinished(null, CaResult.NoResponse);
                 return;
             }
             CaResult commResult;
-            responseData = ReadReply(context, "getStatus", out commResult);
+            byte[] responseData = ReadReply(context, "getStatus", out commResult);
             OnGetStatusFinished(responseData, commResult);
         }
 

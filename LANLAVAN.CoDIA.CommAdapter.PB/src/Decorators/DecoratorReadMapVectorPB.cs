@@ -16,7 +16,7 @@ using EHCoDIA.DataTypes.EC.Implementations;
 namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
 {
     /// <summary>
-    /// Busdecorator to read Mapvector (PB)
+    /// Task decorator to read Mapvector (PB)
     /// </summary>
     public class DecoratorReadMapVectorPB : DecoratorReadMapVector
     {
@@ -31,7 +31,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
         }
 
         /// <summary>
-        /// read mapvector (CoDia sequence)
+        /// End of transfer (CoDia sequence)
         /// </summary>
         protected override void ClosePort()
         {

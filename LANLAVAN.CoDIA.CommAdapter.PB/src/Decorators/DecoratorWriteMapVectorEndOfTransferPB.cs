@@ -17,7 +17,7 @@ using EHCoDIA.DataTypes.Implementations;
 namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
 {
     /// <summary>
-    /// Base for the write-map-vector end of transfer. Sends one end-of-transfer request and repeats
+    /// The write-map-vector end of transfer. Sends one end-of-transfer request and repeats
     /// it while the device answers busy, then marks the task completed.
     /// </summary>
     public class DecoratorWriteMapVectorEndOfTransferPB : DecoratorReadMapVectorEndOfTransfer

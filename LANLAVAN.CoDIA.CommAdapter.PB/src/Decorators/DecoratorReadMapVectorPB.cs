@@ -16,7 +16,7 @@ using EHCoDIA.DataTypes.EC.Implementations;
 namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
 {
     /// <summary>
-    /// Busdecorator to read Mapvector (PB)
+    /// Task decorator to read Mapvector (PB)
     /// </summary>
     public class DecoratorReadMapVectorPB : DecoratorReadMapVector
     {
@@ -31,7 +31,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
         }
 
         /// <summary>
-        /// read mapvector (CoDia sequence)
+        /// End of transfer (CoDia sequence)
         /// </summary>
         protected override void ClosePort()
         {
@@ -69,7 +69,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             // parsed.
             if (commResult == CaResult.Error || responseData == null)
             {
-                Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
+                Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.Error);
                 return;
             }
@@ -110,7 +110,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     Logger.WriteInfo(this, "get  DataPoints:     {0}", dataPoints);
 
                     Logger.WriteInfo(this, "get  compr. Type:    {0} ({1})", comprType, (EN_CompressionType)comprType);
-                    ((CaCurve)((CaCurveXY)((CaBinaryTransferResultDataRead)ResponseData).Curve)).SetCompressionType(comprType);
+                    ((CaBinaryTransferResultDataRead)ResponseData).Curve.SetCompressionType(comprType);
 
                     Logger.WriteInfo(this, "get  compr. Status:  {0}", comprStatus);
 
@@ -128,7 +128,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     return;
 
                 // A raw status of 255 means busy, so the state machine polls again.
-                case 255:
+                case (byte)ProfibusCmdStatus.Busy:
 
                     Logger.WriteInfo(this, "Busy");
                     Execute(SMCurveStateResult.Busy);
@@ -140,7 +140,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
 
                     // Status values from 2 up to, but not including, Ready are intermediate states
                     // and are polled again as Busy. Only INQUEUE gets its own log text.
-                    if (sampleCmdStatus >= 2 && sampleCmdStatus < (int)EHCoDIA.DataTypes.EC.Enumerations.CaDiaCurveCmdStatus.READY)
+                    if (sampleCmdStatus >= (int)EHCoDIA.DataTypes.EC.Enumerations.CaDiaCurveCmdStatus.INQUEUE && sampleCmdStatus < (int)EHCoDIA.DataTypes.EC.Enumerations.CaDiaCurveCmdStatus.READY)
                     {
                         logtxt = sampleCmdStatus == (int)EHCoDIA.DataTypes.EC.Enumerations.CaDiaCurveCmdStatus.INQUEUE
                             ? "get  status: Queued"
@@ -167,7 +167,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                             logtxt = string.Format("get Status Response {0} unexpected CmdStatus: {1}", state, sampleCmdStatus);
                             break;
                     }
-                    ((CaBinaryTransferResultData)ResponseData).Error =
+                    ResponseData.Error =
                         new global::CoDIA.Infrastructure.Exceptions.CoDIAException(logtxt);
                     Logger.WriteInfo(this, logtxt);
                     Execute(SMCurveStateResult.Error);
@@ -193,22 +193,22 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             Logger.WriteInfo(this, "Prepare");
             // The buffer is one byte shorter than the configured prepare command length. The
             // transaction id is passed to Prepare separately.
-            var data = new byte[(int)CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "prepareCommandLength") - 1];
+            var data = new byte[(int)CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength") - 1];
             data[0] = (byte)ParentCaJob.RequestData.RequestData.BlockInstance; //BlockInstanceOnDevice; Channel
-            data[1] = 4; //id
-            data[2] = ((CaBinaryTransferPropertySet)RequestData).Version; //Version
+            data[1] = (byte)CaDataID.MapSmVector; //id
+            data[2] = RequestData.Version; //Version
             // The requested compression type is 0.
-            data[3] = 0;
+            data[3] = (byte)EN_CompressionType.None;
             // The package size sent to the device is the same defaultFrameSize that later limits
             // each frame read.
-            data[4] = CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, ((CaBinaryTransferRequestData)BinaryTransferRequestDataRead).Arguments, "defaultFrameSize");
+            data[4] = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
 
             Logger.WriteInfo(this, "set Channel:        " + data[0]);
             Logger.WriteInfo(this, "set ItemId:         {0} ({1})", data[1], (CaDataIDNames)data[1]);
             Logger.WriteInfo(this, "set VersionInfo:    " + data[2]);
             Logger.WriteInfo(this, "set Compr. Type:    {0} ({1})", data[3], (EN_CompressionType)data[3]);
             Logger.WriteInfo(this, "set PackageSize:    " + data[4]);
-            Prepare(CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag), data);
+            Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag), data);
         }
         /// <summary>
         /// Prepare port - answer
@@ -222,7 +222,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             // positions: status at byte 3, units at bytes 4-7 and the sample data type at byte 8.
             if (commResult == CaResult.Error || responseData == null)
             {
-                Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
+                Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.Error);
                 return;
             }
@@ -241,8 +241,8 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     ResponseData = new CaBinaryTransferResultDataReadMapVector(new CaCurveXY());
                     ((CaBinaryTransferResultDataRead)ResponseData).Curve.XUnit = BigBitConverter.ToUInt16(responseData, 4);
                     ((CaBinaryTransferResultDataRead)ResponseData).Curve.YUnit = BigBitConverter.ToUInt16(responseData, 6);
-                    ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMin = ((CaBinaryTransferPropertySet)RequestData).XMin;
-                    ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMax = ((CaBinaryTransferPropertySet)RequestData).XMax;
+                    ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMin = RequestData.XMin;
+                    ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMax = RequestData.XMax;
 
                     Logger.WriteInfo(this, "get xunit:          {0}", ((CaBinaryTransferResultDataRead)ResponseData).Curve.XUnit);
                     Logger.WriteInfo(this, "get yunit:          {0}", ((CaBinaryTransferResultDataRead)ResponseData).Curve.YUnit);
@@ -259,7 +259,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     return;
                 default:
 
-                    Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "Prepare RMV3 Response unexpected CmdStatus: " + sampleCmdStatus);
+                    Logger.WriteError(this, ResponseData, "Prepare RMV3 Response unexpected CmdStatus: " + sampleCmdStatus);
                     Execute(SMCurveStateResult.Error);
                     return;
             }
@@ -317,8 +317,8 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo(data, 1);
                     ExecuteTransactionsRequest(context, data, "cfgReadWrite");
                     context.Yield();
-                    // The sequence waits here for one reply. If it has not arrived yet, the
-                    // sequence breaks after yielding and runs again at position 1 when the reply
+                    // The sequence waits here for one reply. While it is outstanding, the locals
+                    // are saved below and the sequence runs again at position 1 when the reply
                     // comes in.
                     if ((context.WaitForResponse(1) == false))
                     {
@@ -441,7 +441,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     data = new Byte[(int)CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "dataTransferredLength")];
                     data[0] = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
                     data[1] = System.Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance); //Channel
-                    data[2] = 4;
+                    data[2] = (byte)CaDataID.MapSmVector;
                     ExecuteTransactionsRequest(context, data, "dataTransferred");
                     context.Yield();
                     if ((context.WaitForResponse(1) == false))

@@ -68,12 +68,12 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
 
             switch (cmdStatus)
             {
-                case 1:
+                case (byte)ProfibusCmdStatus.Wait4FUT:
                     Logger.WriteInfo(this, "get status: Wait4FUT");
                     Execute(SMCurveStateResult.Normal);
                     break;
 
-                case 100:
+                case (byte)ProfibusCmdStatus.Ready:
                     Logger.WriteInfo(this, "Ready");
 
                     // The curve header is parsed only when this flag is false. Otherwise a Ready
@@ -123,7 +123,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     Execute(SMCurveStateResult.Normal);
                     break;
 
-                case 255:
+                case (byte)ProfibusCmdStatus.Busy:
                     Logger.WriteInfo(this, "get status: Busy");
                     Execute(SMCurveStateResult.Busy);
                     break;
@@ -132,9 +132,9 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     string cmdStatusText;
                     // Statuses 2 to 99 are treated as still in progress. 2 is logged by name, the
                     // rest by number.
-                    if (cmdStatus >= 2 && cmdStatus <= 99)
+                    if (cmdStatus >= (byte)ProfibusCmdStatus.DataQueued && cmdStatus <= 99)
                     {
-                        cmdStatusText = cmdStatus == 2 ? "get status: Queued" : "get status: " + cmdStatus;
+                        cmdStatusText = cmdStatus == (byte)ProfibusCmdStatus.DataQueued ? "get status: Queued" : "get status: " + cmdStatus;
                         Logger.WriteInfo(this, cmdStatusText);
                         Execute(SMCurveStateResult.Busy);
                         return;
@@ -143,15 +143,15 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     {
                         switch (cmdStatus)
                         {
-                            case 195:
+                            case (byte)ProfibusCmdStatus.Timeout:
                                 cmdStatusText = "get Status: Timeout";
                                 break;
 
-                            case 183:
+                            case (byte)ProfibusCmdStatus.InvalidRange:
                                 cmdStatusText = "get Status: InvalidRange";
                                 break;
 
-                            case 205:
+                            case (byte)ProfibusCmdStatus.CommunicationError:
                                 cmdStatusText = "get Status: CommunicationError";
                                 break;
 
@@ -175,9 +175,9 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             Logger.WriteInfo(this, "Prepare");
             // The buffer is one byte shorter than the configured command length. The indices
             // written below go up to 19, so the length setting must be at least 21.
-            byte[] prepareData = new byte[CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "prepareCommandLength") - 1];
+            byte[] prepareData = new byte[CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength") - 1];
             float xDecimation;
-            byte bitResolution = CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "bitResolutionDefault");
+            byte bitResolution = CaArguments.GetCommand(ResponseData, Arguments, "bitResolutionDefault");
             if ((RequestData) == null) 
             {
                  DbC.Fail(this, "this.RequestData is null.");
@@ -204,7 +204,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             prepareData[18] = compressType;
             // Byte 19 requests the frame size. ReadData reads the same defaultFrameSize setting,
             // so the two stay in step.
-            prepareData[19] = CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
+            prepareData[19] = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
 
 
             Logger.WriteInfo(this, "set Channel:        " + (byte)ParentCaJob.RequestData.RequestData.BlockInstance);
@@ -218,7 +218,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             Logger.WriteInfo(this, "set Compr. Type:    {0} ({1})", compressType, (EN_CompressionType)compressType);
             Logger.WriteInfo(this, "set PackageSize:    " + prepareData[19]);
 
-            busTask.Prepare(CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, (RequestData).TransactionIdTag), prepareData);
+            busTask.Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, (RequestData).TransactionIdTag), prepareData);
         }
 
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)

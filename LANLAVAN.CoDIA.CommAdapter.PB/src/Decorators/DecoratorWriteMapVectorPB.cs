@@ -62,7 +62,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     ProgressChange(5, "GetStatus finished");
                 switch (cCmdStatus)
                 {
-                    case 1: //Wait4FUT
+                    case (byte)ProfibusCmdStatus.Wait4FUT:
                         Logger.WriteInfo(this, "get status: Wait4FUT");
                         Execute(SMCurveStateResult.CurveNotWritten);
                         break;
@@ -70,16 +70,16 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                         Logger.WriteInfo(this, "get status: ready4Tx");
                         Execute(SMCurveStateResult.CurveNotWritten);
                         break;
-                    case 100: //ready
+                    case (byte)ProfibusCmdStatus.Ready:
                         Logger.WriteInfo(this, "get status: Ready");
                         Logger.WriteInfo(this, "get compr. Status:  {0}", errorCode);
                         Execute(SMCurveStateResult.CurveNotWritten);
                         break;
-                    case 183: //InvalidRange - indicates wrong dataID must be 4   
+                    case (byte)ProfibusCmdStatus.InvalidRange: //indicates wrong dataID must be 4
                         Logger.WriteInfo(this, "get status: InvalidRange - indicates wrong dataID must be 4");
                         Execute(SMCurveStateResult.UnexpectedResponse);
                         break;
-                    case 205: //MISC_COMMUNICATION_ERROR 
+                    case (byte)ProfibusCmdStatus.CommunicationError:
                         Logger.WriteInfo(this, "CommunicationError");
                         Logger.WriteError(this, ResponseData, "get Status: CommunicationError");
                         Execute(SMCurveStateResult.UnexpectedResponse);
@@ -89,12 +89,12 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                         // Status values 3..99 (other than 4) mean the device is still processing
                         // and are treated like busy; 1, 2 and values 101..254 other than the ones
                         // handled above count as unexpected.
-                        if (cCmdStatus > 2 && cCmdStatus < 100)
+                        if (cCmdStatus > (byte)ProfibusCmdStatus.DataQueued && cCmdStatus < (byte)ProfibusCmdStatus.Ready)
                         {
                             Logger.WriteInfo(this, "get status: " + cCmdStatus);
                             Execute(SMCurveStateResult.CurveIsWriting);
                         }
-                        else if (cCmdStatus == 255)
+                        else if (cCmdStatus == (byte)ProfibusCmdStatus.Busy)
                         {
                             Logger.WriteInfo(this, "get status: Busy");
                             Execute(SMCurveStateResult.CurveIsWriting);
@@ -115,7 +115,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             Logger.WriteInfo(this, "Ping");
             // The ping is a status request for this channel and item id; the last byte is a fixed
             // marker the device expects.
-            GetStatus(CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag),
+            GetStatus(CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag),
                       (byte)ParentCaJob.RequestData.RequestData.BlockInstance,
                       (byte)CaDataID.MapSmVector, 0x55);
         }
@@ -125,7 +125,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             Logger.WriteInfo(this, "Prepare");
             Logger.WriteInfo(this, "set Channel:        " + (byte)ParentCaJob.RequestData.RequestData.BlockInstance);
             Logger.WriteInfo(this, "set ItemId:         {0} ({1})", (byte)CaDataID.MapSmVector, CaDataIDNames.MapSmVector);
-            Logger.WriteInfo(this, "set VersionInfo:    " + ((CaBinaryTransferPropertySet)RequestData).Version);
+            Logger.WriteInfo(this, "set VersionInfo:    " + RequestData.Version);
             // Each curve point takes 8 bytes on the wire, so the announced data length is Count *
             // 8; for 10 points that is 80. The ushort cast silently wraps above 8191 points.
             Logger.WriteInfo(this, "set Data length:    {0}", RequestData.Curve.Count * 8);
@@ -143,7 +143,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             var oPrepare = new byte[CaArguments.GetCommand(ResponseData, BinaryTransferRequestData.Arguments, "prepareCommandLength") - 1];
             oPrepare[0] = (byte)ParentCaJob.RequestData.RequestData.BlockInstance; // channel
             oPrepare[1] = (byte)CaDataID.MapSmVector;                              // item id
-            oPrepare[2] = ((CaBinaryTransferPropertySet)RequestData).Version;       // version
+            oPrepare[2] = RequestData.Version;                                     // version
             oPrepare[3] = DataLength[0];                                           // data length
             oPrepare[4] = DataLength[1];
             oPrepare[5] = PointCount[0];                                           // point count
@@ -154,7 +154,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
             oPrepare[8] = PackageSize;                                             // package size
 
             Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments,
-                   ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag), oPrepare);
+                   RequestData.TransactionIdTag), oPrepare);
         }
 
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
@@ -193,8 +193,7 @@ namespace LANLAVAN.CoDIA.CommAdapter.PB.Decorators
                     // response.
                     if (RequestData.Curve.XUnit != xUnit)
                     {
-                        string unitStr = UnitCalculationHelper.UnitCodeFromEnumValue(xUnit);
-                        Logger.WriteInfo(this, "\nConvertXValues 'm' to '{0}'", unitStr);
+                        Logger.WriteInfo(this, "\nConvertXValues 'm' to '{0}'", UnitCalculationHelper.UnitCodeFromEnumValue(xUnit));
                         if (ConvertXValuesFromMeter(xUnit, RequestData.Curve) == false)
                         {
                             Logger.WriteError(this, ResponseData, "DecoratorWriteMapVectorPB convert error");

@@ -27,7 +27,7 @@ namespace Example
             ["wizard"] = ("ChangeLoginCode|ChangeLoginCodeExpert [next|previous|cancel|PARAMETER=VALUE ...]", "the wizard's page, buttons and item validity after each press or entry", DependencyCommands.Wizard),
             ["diag"] = ("", "the diagnostic list items, their category views, the category images and pages", DependencyCommands.Diag),
             ["device"] = ("NAME VALUE", "the simulated device takes the value at the parameter's slot/index and the host reads it into the online model", DeviceCommand.Run),
-            ["ca"] = (CaCommands.Usage, "comm adapter jobs (C1-C9) on the simulated device's data", CaCommands.Run),
+            ["ca"] = (CaCommands.Usage, "comm adapter jobs on the simulated device's data", CaCommands.Run),
         };
 
         public static int Main(string[] args)

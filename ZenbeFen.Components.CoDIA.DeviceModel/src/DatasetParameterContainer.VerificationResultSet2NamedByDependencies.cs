@@ -11,7 +11,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.CoDIA.DeviceModel {
 
 	/// <summary>
-	/// The heartbeat result set 2 parameters that HBT_SelectVerificationResultSet_1 and the
+	/// The verification result set 2 parameters that HBT_SelectVerificationResultSet_1 and the
 	/// SU_Temperature_1 / SU_VolumeFlow_1 refresh and unit lists name. They follow their set 1
 	/// siblings; set N sits in slot 0x42 + 2 * (N - 1), so set 2 uses slot 0x44.
 	/// </summary>
